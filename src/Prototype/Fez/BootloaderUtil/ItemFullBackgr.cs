@@ -18,6 +18,27 @@ namespace Prototype.Fez.BootloaderUtil
 	/// Indexed by QuickCommand, so entries 0 to 41 must keep the enum's order, e.g. CHK_FIRMWARE =
 	/// 6 gives "#R91.*". The last three entries have no enum member.
 	/// </summary>
+	/// <summary>
+	/// Response codes, the two digits after "#R" or "#W" that Read_CMD and Write_CMD send for the
+	/// same field.
+	/// </summary>
+	public const string ID = "36";
+	public const string INSTALLDATE_EDITDATE = "37";
+	public const string FIRMWAREVERSION = "91";
+	public const string IP_PORT_BACKUP = "40";
+	public const string GPRS_INTERVAL = "41";
+	public const string SIGNALTYPE = "58";
+	public const string RESET_INTERVAL = "44";
+	public const string SPEED_MODE = "42";
+	public const string DRIVINGTIME = "66";
+	public const string CAMERA = "45";
+	public const string VEHICLEPLATEANDVIN = "61";
+	public const string ENTERPRISE = "60";
+	public const string SMS_NUMER = "65";
+	public const string RS232_2 = "48";
+	public const string RS232_1 = "49";
+	public const string RFIDDRIVERINFO = "67";
+
 	public string [] QUICK_CMD = new string []
 	{// Ten ham truy van
 		 	"#W00.*", "#W01.*", "#W02.*", "#W03.*", "#W04.*", 

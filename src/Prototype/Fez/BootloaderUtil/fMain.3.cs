@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Ports;
+using CMD_CODE = Prototype.Fez.BootloaderUtil.Commands;
 #endregion
 namespace Prototype.Fez.BootloaderUtil
 {

@@ -2,6 +2,1054 @@ namespace Prototype.Fez.BootloaderUtil
 {
     partial class fMain
     {
+        /// <summary>
+        /// Required method for Designer support: creates every control, then lays them out in
+        /// four parts. Part4 resumes the layout, so it must run last.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.toolStripLabel2 = new System.Windows.Forms.ToolStripLabel();
+            this.cboPort = new System.Windows.Forms.ToolStripComboBox();
+            this.toolStripLabel1 = new System.Windows.Forms.ToolStripLabel();
+            this.btnConnect = new System.Windows.Forms.ToolStripButton();
+            this.btnDisconnect = new System.Windows.Forms.ToolStripButton();
+            this.superTabControl1 = new DevComponents.DotNetBar.SuperTabControl();
+            this.superTabControlPanel5 = new DevComponents.DotNetBar.SuperTabControlPanel();
+            this.Screen2 = new System.Windows.Forms.RichTextBox();
+            this.tbTerminal = new DevComponents.DotNetBar.SuperTabItem();
+            this.superTabControlPanel2 = new DevComponents.DotNetBar.SuperTabControlPanel();
+            this.tbParameters = new DevComponents.DotNetBar.SuperTabItem();
+            this.superTabControlPanel1 = new DevComponents.DotNetBar.SuperTabControlPanel();
+            this.tbCheckIO = new DevComponents.DotNetBar.SuperTabItem();
+            this.MySerialPort = new System.IO.Ports.SerialPort(this.components);
+            this.Xmodem_Timer = new System.Windows.Forms.Timer(this.components);
+            this.fdOpenFile = new System.Windows.Forms.OpenFileDialog();
+            this.fdSaveFile = new System.Windows.Forms.SaveFileDialog();
+            this.toolStrip2 = new System.Windows.Forms.ToolStrip();
+            this.btnPortRefresh = new System.Windows.Forms.ToolStripButton();
+            this.btnConnectionStatus = new System.Windows.Forms.ToolStripButton();
+            this.imglistConnection = new System.Windows.Forms.ImageList(this.components);
+            this.Screen1 = new System.Windows.Forms.RichTextBox();
+            this.groupBox11 = new System.Windows.Forms.GroupBox();
+            this.gbCaptureByTime = new System.Windows.Forms.GroupBox();
+            this.label16 = new System.Windows.Forms.Label();
+            this.txtCAMCycle = new System.Windows.Forms.TextBox();
+            this.gbCaptureByEvent = new System.Windows.Forms.GroupBox();
+            this.chkSOS = new System.Windows.Forms.CheckBox();
+            this.txtCAMDelay = new System.Windows.Forms.TextBox();
+            this.chkStop = new System.Windows.Forms.CheckBox();
+            this.label15 = new System.Windows.Forms.Label();
+            this.chkCloseDoor = new System.Windows.Forms.CheckBox();
+            this.chkOpenDoor = new System.Windows.Forms.CheckBox();
+            this.txtCAMDistance = new System.Windows.Forms.TextBox();
+            this.chkDistance = new System.Windows.Forms.CheckBox();
+            this.gbCameraHL02 = new System.Windows.Forms.GroupBox();
+            this.chkCAM4 = new System.Windows.Forms.CheckBox();
+            this.chkCAM3 = new System.Windows.Forms.CheckBox();
+            this.chkCAM2 = new System.Windows.Forms.CheckBox();
+            this.chkCAM1 = new System.Windows.Forms.CheckBox();
+            this.radioHL02 = new System.Windows.Forms.RadioButton();
+            this.radioHL01 = new System.Windows.Forms.RadioButton();
+            this.label21 = new System.Windows.Forms.Label();
+            this.label20 = new System.Windows.Forms.Label();
+            this.groupBox10 = new System.Windows.Forms.GroupBox();
+            this.txtRS232_2 = new System.Windows.Forms.TextBox();
+            this.lblRS232_2 = new System.Windows.Forms.Label();
+            this.groupBox9 = new System.Windows.Forms.GroupBox();
+            this.lblFirmwareVer = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.groupBox8 = new System.Windows.Forms.GroupBox();
+            this.radioPULSE = new System.Windows.Forms.RadioButton();
+            this.radioGPS = new System.Windows.Forms.RadioButton();
+            this.txtNumbOfPulse = new System.Windows.Forms.TextBox();
+            this.txtCarDiameter = new System.Windows.Forms.TextBox();
+            this.label40 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.txtFilterPara = new System.Windows.Forms.TextBox();
+            this.txtMaxSpeed = new System.Windows.Forms.TextBox();
+            this.label10 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.groupBox7 = new System.Windows.Forms.GroupBox();
+            this.chkSpeedPackage = new System.Windows.Forms.CheckBox();
+            this.txtGPRSintervalMax = new System.Windows.Forms.TextBox();
+            this.txtGPRSintervalMin = new System.Windows.Forms.TextBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.txtPORTbackup = new System.Windows.Forms.TextBox();
+            this.txtIPbackup = new System.Windows.Forms.TextBox();
+            this.label39 = new System.Windows.Forms.Label();
+            this.label38 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.groupBox6 = new System.Windows.Forms.GroupBox();
+            this.txtSERI = new System.Windows.Forms.TextBox();
+            this.label26 = new System.Windows.Forms.Label();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.txtVINnumber = new System.Windows.Forms.TextBox();
+            this.txtVehiclePlate = new System.Windows.Forms.TextBox();
+            this.VinLabel = new System.Windows.Forms.Label();
+            this.InfoLabel = new System.Windows.Forms.Label();
+            this.groupBox14 = new System.Windows.Forms.GroupBox();
+            this.chkTotalContinousTime = new System.Windows.Forms.CheckBox();
+            this.txtTotalContinousTime = new System.Windows.Forms.TextBox();
+            this.label33 = new System.Windows.Forms.Label();
+            this.groupBox12 = new System.Windows.Forms.GroupBox();
+            this.txtCenterNumber1 = new System.Windows.Forms.TextBox();
+            this.txtEnterpriseName = new System.Windows.Forms.TextBox();
+            this.label43 = new System.Windows.Forms.Label();
+            this.label48 = new System.Windows.Forms.Label();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.btnSet = new System.Windows.Forms.ToolStripButton();
+            this.btnRead = new System.Windows.Forms.ToolStripButton();
+            this.btnSetDefault = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.btnSaveAs = new System.Windows.Forms.ToolStripButton();
+            this.btnOpenFile = new System.Windows.Forms.ToolStripButton();
+            this.pbStatus = new System.Windows.Forms.ToolStripProgressBar();
+            this.lblStatus = new System.Windows.Forms.ToolStripLabel();
+            this.fdOpenHex = new System.Windows.Forms.OpenFileDialog();
+            this.label25 = new System.Windows.Forms.Label();
+            this.lblTimeStamp = new System.Windows.Forms.ToolStripLabel();
+            this.Clock = new System.Windows.Forms.Timer(this.components);
+            this.txtEngineNumber = new System.Windows.Forms.TextBox();
+            this.txtFrameNumber = new System.Windows.Forms.TextBox();
+            this.EngineNumberLabel = new System.Windows.Forms.Label();
+            this.FrameNumberLabel = new System.Windows.Forms.Label();
+            this.cbRS232_2 = new System.Windows.Forms.ComboBox();
+            this.label28 = new System.Windows.Forms.Label();
+            this.fdSaveXML = new System.Windows.Forms.SaveFileDialog();
+            this.fdOpenXML = new System.Windows.Forms.OpenFileDialog();
+            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.tsbStatus = new System.Windows.Forms.ToolStripButton();
+            this.imglistStatus = new System.Windows.Forms.ImageList(this.components);
+            this.groupBox15 = new System.Windows.Forms.GroupBox();
+            this.cbRS232_1 = new System.Windows.Forms.ComboBox();
+            this.txtRS232_1 = new System.Windows.Forms.TextBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.lblRS232_1 = new System.Windows.Forms.Label();
+            this.txtInstallYear = new System.Windows.Forms.TextBox();
+            this.txtInstallMonth = new System.Windows.Forms.TextBox();
+            this.txtInstallDay = new System.Windows.Forms.TextBox();
+            this.label24 = new System.Windows.Forms.Label();
+            this.label30 = new System.Windows.Forms.Label();
+            this.txtEditYear = new System.Windows.Forms.TextBox();
+            this.txtEditMonth = new System.Windows.Forms.TextBox();
+            this.txtEditDay = new System.Windows.Forms.TextBox();
+            this.label32 = new System.Windows.Forms.Label();
+            this.label31 = new System.Windows.Forms.Label();
+            this.cbFromM = new System.Windows.Forms.ComboBox();
+            this.cbFromH = new System.Windows.Forms.ComboBox();
+            this.label19 = new System.Windows.Forms.Label();
+            this.cbToM = new System.Windows.Forms.ComboBox();
+            this.cbToH = new System.Windows.Forms.ComboBox();
+            this.label22 = new System.Windows.Forms.Label();
+            this.txtPulse2 = new System.Windows.Forms.TextBox();
+            this.txtPulse1 = new System.Windows.Forms.TextBox();
+            this.txtADC2 = new System.Windows.Forms.TextBox();
+            this.txtADC1 = new System.Windows.Forms.TextBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.label29 = new System.Windows.Forms.Label();
+            this.label36 = new System.Windows.Forms.Label();
+            this.label37 = new System.Windows.Forms.Label();
+            this.chkDebug = new System.Windows.Forms.CheckBox();
+            this.imglstONOFF = new System.Windows.Forms.ImageList(this.components);
+            this.pbACC = new System.Windows.Forms.PictureBox();
+            this.pbIN2 = new System.Windows.Forms.PictureBox();
+            this.pbIN1 = new System.Windows.Forms.PictureBox();
+            this.pbDoor = new System.Windows.Forms.PictureBox();
+            this.lblInput2 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.lblInput1 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label42 = new System.Windows.Forms.Label();
+            this.label45 = new System.Windows.Forms.Label();
+            this.label47 = new System.Windows.Forms.Label();
+            this.label50 = new System.Windows.Forms.Label();
+            this.label49 = new System.Windows.Forms.Label();
+            this.label46 = new System.Windows.Forms.Label();
+            this.label44 = new System.Windows.Forms.Label();
+            this.label41 = new System.Windows.Forms.Label();
+            this.lblLongitude = new System.Windows.Forms.Label();
+            this.lblLatitude = new System.Windows.Forms.Label();
+            this.lblDirection = new System.Windows.Forms.Label();
+            this.lblDistance = new System.Windows.Forms.Label();
+            this.lblSatellite = new System.Windows.Forms.Label();
+            this.lblSpeed = new System.Windows.Forms.Label();
+            this.lblTime = new System.Windows.Forms.Label();
+            this.lblDate = new System.Windows.Forms.Label();
+            this.pbGPS = new System.Windows.Forms.PictureBox();
+            this.label51 = new System.Windows.Forms.Label();
+            this.lblOverSpeed = new System.Windows.Forms.Label();
+            this.lblOpenDoor = new System.Windows.Forms.Label();
+            this.lblBatteryPower = new System.Windows.Forms.Label();
+            this.lblMainPower = new System.Windows.Forms.Label();
+            this.lblGSM = new System.Windows.Forms.Label();
+            this.label56 = new System.Windows.Forms.Label();
+            this.label55 = new System.Windows.Forms.Label();
+            this.label54 = new System.Windows.Forms.Label();
+            this.label53 = new System.Windows.Forms.Label();
+            this.label52 = new System.Windows.Forms.Label();
+            this.lblMemory = new System.Windows.Forms.Label();
+            this.label57 = new System.Windows.Forms.Label();
+            this.gbCheckIO = new System.Windows.Forms.GroupBox();
+            this.pbGSM = new System.Windows.Forms.PictureBox();
+            this.pbMemory = new System.Windows.Forms.PictureBox();
+            this.lblDriverTag = new System.Windows.Forms.Label();
+            this.lblDriverOrder = new System.Windows.Forms.Label();
+            this.lblLXTN = new System.Windows.Forms.Label();
+            this.lblLXLT = new System.Windows.Forms.Label();
+            this.lblOver4H = new System.Windows.Forms.Label();
+            this.label66 = new System.Windows.Forms.Label();
+            this.label64 = new System.Windows.Forms.Label();
+            this.label62 = new System.Windows.Forms.Label();
+            this.label60 = new System.Windows.Forms.Label();
+            this.label58 = new System.Windows.Forms.Label();
+            this.pbCheckIO = new System.Windows.Forms.PictureBox();
+            this.superTabControlPanel4 = new DevComponents.DotNetBar.SuperTabControlPanel();
+            this.Screen3 = new System.Windows.Forms.RichTextBox();
+            this.tbRFID = new DevComponents.DotNetBar.SuperTabItem();
+            this.superTabItem1 = new DevComponents.DotNetBar.SuperTabItem();
+            this.superTabControlPanel3 = new DevComponents.DotNetBar.SuperTabControlPanel();
+            this.label59 = new System.Windows.Forms.Label();
+            this.pictureBox3 = new System.Windows.Forms.PictureBox();
+            this.pictureBox2 = new System.Windows.Forms.PictureBox();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.btnDriverLisence = new System.Windows.Forms.Button();
+            this.btnDriverName = new System.Windows.Forms.Button();
+            this.richTextBox1 = new System.Windows.Forms.RichTextBox();
+            this.btnSendCommand = new System.Windows.Forms.Button();
+            this.txtCommand = new System.Windows.Forms.TextBox();
+            this.btnNewVersion = new System.Windows.Forms.Button();
+            this.btnOldVersion = new System.Windows.Forms.Button();
+            this.btnGetIMEI = new System.Windows.Forms.Button();
+            this.btnCheckPara = new System.Windows.Forms.Button();
+            this.btnCheckGPS = new System.Windows.Forms.Button();
+            this.toolStripLabel3 = new System.Windows.Forms.ToolStripLabel();
+            this.tsBaudRate = new System.Windows.Forms.ToolStripComboBox();
+            this.radioNew = new System.Windows.Forms.RadioButton();
+            this.radioOld = new System.Windows.Forms.RadioButton();
+            this.btnCheckID = new System.Windows.Forms.Button();
+            this.btnAssignIMEI = new System.Windows.Forms.Button();
+            this.btnMonitorOff = new System.Windows.Forms.Button();
+            this.btnClearAll = new System.Windows.Forms.Button();
+            this.btnRestore = new System.Windows.Forms.Button();
+            this.btnSetFact = new System.Windows.Forms.Button();
+            this.btnReset = new System.Windows.Forms.Button();
+            this.btnGPS9600 = new System.Windows.Forms.Button();
+            this.btnCheckGSM = new System.Windows.Forms.Button();
+            this.btnGPS4800 = new System.Windows.Forms.Button();
+            this.groupBox16 = new System.Windows.Forms.GroupBox();
+            this.btnAssignID = new System.Windows.Forms.Button();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.lblSendXmodem = new System.Windows.Forms.Label();
+            this.pbSendXmodem = new System.Windows.Forms.ProgressBar();
+            this.btnSendFile = new System.Windows.Forms.Button();
+            this.txtSendFilePath = new System.Windows.Forms.TextBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.btnDirdiskLowLevel = new System.Windows.Forms.Button();
+            this.button5 = new System.Windows.Forms.Button();
+            this.button2 = new System.Windows.Forms.Button();
+            this.btnFormatFile = new System.Windows.Forms.Button();
+            this.btnAccessFile = new System.Windows.Forms.Button();
+            this.btnRestart = new System.Windows.Forms.Button();
+            this.chkIMEI = new System.Windows.Forms.CheckBox();
+            this.tsCheckIO = new System.Windows.Forms.ToolStripButton();
+            this.imgCheck = new System.Windows.Forms.ImageList(this.components);
+            this.label4 = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.pbOUT1 = new System.Windows.Forms.PictureBox();
+            this.pbOUT2 = new System.Windows.Forms.PictureBox();
+            this.cbVehicleType = new System.Windows.Forms.ComboBox();
+            this.label27 = new System.Windows.Forms.Label();
+            this.lblBreak = new System.Windows.Forms.Label();
+            this.pbBreak = new System.Windows.Forms.PictureBox();
+            this.button3 = new System.Windows.Forms.Button();
+            this.label34 = new System.Windows.Forms.Label();
+            this.pbRDevice = new System.Windows.Forms.PictureBox();
+            this.pbWDevice = new System.Windows.Forms.PictureBox();
+            this.pbRVehicle = new System.Windows.Forms.PictureBox();
+            this.pbWVehicle = new System.Windows.Forms.PictureBox();
+            this.pbRServer = new System.Windows.Forms.PictureBox();
+            this.pbWServer = new System.Windows.Forms.PictureBox();
+            this.pbEngineNumber = new System.Windows.Forms.PictureBox();
+            this.pbFrameNumber = new System.Windows.Forms.PictureBox();
+            this.pbVINnumber = new System.Windows.Forms.PictureBox();
+            this.pbVehiclePlate = new System.Windows.Forms.PictureBox();
+            this.pbGPRSmax = new System.Windows.Forms.PictureBox();
+            this.pbGPRSmin = new System.Windows.Forms.PictureBox();
+            this.pbPort = new System.Windows.Forms.PictureBox();
+            this.pbIP = new System.Windows.Forms.PictureBox();
+            this.pbEditDate = new System.Windows.Forms.PictureBox();
+            this.pbInstallDate = new System.Windows.Forms.PictureBox();
+            this.pbID = new System.Windows.Forms.PictureBox();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.label65 = new System.Windows.Forms.Label();
+            this.label63 = new System.Windows.Forms.Label();
+            this.label61 = new System.Windows.Forms.Label();
+            this.label70 = new System.Windows.Forms.Label();
+            this.btnRFIDlogin = new System.Windows.Forms.Button();
+            this.txtGPLX = new System.Windows.Forms.TextBox();
+            this.txtName = new System.Windows.Forms.TextBox();
+            this.btnRFIDgplx = new System.Windows.Forms.Button();
+            this.btnRFIDname = new System.Windows.Forms.Button();
+            this.groupBox13 = new System.Windows.Forms.GroupBox();
+            this.label73 = new System.Windows.Forms.Label();
+            this.label74 = new System.Windows.Forms.Label();
+            this.button1 = new System.Windows.Forms.Button();
+            this.textBox3 = new System.Windows.Forms.TextBox();
+            this.textBox4 = new System.Windows.Forms.TextBox();
+            this.textBox5 = new System.Windows.Forms.TextBox();
+            this.label75 = new System.Windows.Forms.Label();
+            this.label76 = new System.Windows.Forms.Label();
+            this.label77 = new System.Windows.Forms.Label();
+            this.groupBox17 = new System.Windows.Forms.GroupBox();
+            this.label78 = new System.Windows.Forms.Label();
+            this.label79 = new System.Windows.Forms.Label();
+            this.button4 = new System.Windows.Forms.Button();
+            this.textBox6 = new System.Windows.Forms.TextBox();
+            this.textBox7 = new System.Windows.Forms.TextBox();
+            this.textBox8 = new System.Windows.Forms.TextBox();
+            this.label80 = new System.Windows.Forms.Label();
+            this.label81 = new System.Windows.Forms.Label();
+            this.label82 = new System.Windows.Forms.Label();
+            this.superTabStrip1 = new DevComponents.DotNetBar.SuperTabStrip();
+            this.tabStrip1 = new DevComponents.DotNetBar.TabStrip();
+            this.pbRenterprise = new System.Windows.Forms.PictureBox();
+            this.pbWenterprise = new System.Windows.Forms.PictureBox();
+            this.pbRdrivingtime = new System.Windows.Forms.PictureBox();
+            this.pbWdrivingtime = new System.Windows.Forms.PictureBox();
+            this.pbRcamera = new System.Windows.Forms.PictureBox();
+            this.pbWcamera = new System.Windows.Forms.PictureBox();
+            this.pbRrs1 = new System.Windows.Forms.PictureBox();
+            this.pbWrs1 = new System.Windows.Forms.PictureBox();
+            this.pbRrs2 = new System.Windows.Forms.PictureBox();
+            this.pbWrs2 = new System.Windows.Forms.PictureBox();
+            this.pbRutility = new System.Windows.Forms.PictureBox();
+            this.pbWutility = new System.Windows.Forms.PictureBox();
+            this.pbRspeed = new System.Windows.Forms.PictureBox();
+            this.pbWspeed = new System.Windows.Forms.PictureBox();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.label72 = new System.Windows.Forms.Label();
+            this.label71 = new System.Windows.Forms.Label();
+            this.btnReadRFID = new System.Windows.Forms.Button();
+            this.txtRtag = new System.Windows.Forms.TextBox();
+            this.txtRgplx = new System.Windows.Forms.TextBox();
+            this.txtRname = new System.Windows.Forms.TextBox();
+            this.label69 = new System.Windows.Forms.Label();
+            this.label68 = new System.Windows.Forms.Label();
+            this.label67 = new System.Windows.Forms.Label();
+            this.pblblFirmwareVersion = new System.Windows.Forms.PictureBox();
+            this.pbPulsePerCircle = new System.Windows.Forms.PictureBox();
+            this.pbDiameter = new System.Windows.Forms.PictureBox();
+            this.pbSpeedFilter = new System.Windows.Forms.PictureBox();
+            this.pbSpeedMode = new System.Windows.Forms.PictureBox();
+            this.pbSpeedThreshold = new System.Windows.Forms.PictureBox();
+            this.pbEnterprise = new System.Windows.Forms.PictureBox();
+            this.pbPhoneNumber = new System.Windows.Forms.PictureBox();
+            this.pbDrivingTime = new System.Windows.Forms.PictureBox();
+            this.pbCamera = new System.Windows.Forms.PictureBox();
+            this.pbRS1baud = new System.Windows.Forms.PictureBox();
+            this.pbRS1opt = new System.Windows.Forms.PictureBox();
+            this.pbMaxHeight = new System.Windows.Forms.PictureBox();
+            this.pbRS2opt = new System.Windows.Forms.PictureBox();
+            this.groupBox19 = new System.Windows.Forms.GroupBox();
+            this.radioHigh = new System.Windows.Forms.RadioButton();
+            this.radioLow = new System.Windows.Forms.RadioButton();
+            this.groupBox18 = new System.Windows.Forms.GroupBox();
+            this.radioBen = new System.Windows.Forms.RadioButton();
+            this.radioDoor = new System.Windows.Forms.RadioButton();
+            this.pbResetInterval = new System.Windows.Forms.PictureBox();
+            this.txtResetInterval = new System.Windows.Forms.TextBox();
+            this.label13 = new System.Windows.Forms.Label();
+            this.pbActiveType = new System.Windows.Forms.PictureBox();
+            this.pbSignalType = new System.Windows.Forms.PictureBox();
+            this.toolStrip1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.superTabControl1)).BeginInit();
+            this.superTabControl1.SuspendLayout();
+            this.superTabControlPanel4.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.superTabControlPanel5.SuspendLayout();
+            this.groupBox16.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.superTabControlPanel1.SuspendLayout();
+            this.gbCheckIO.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pbBreak)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbIN1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbCheckIO)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbMemory)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbGSM)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbGPS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbOUT1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbACC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbOUT2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbDoor)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbIN2)).BeginInit();
+            this.superTabControlPanel2.SuspendLayout();
+            this.groupBox12.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pbEnterprise)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbPhoneNumber)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbRenterprise)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbWenterprise)).BeginInit();
+            this.groupBox5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pbEngineNumber)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbFrameNumber)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbVINnumber)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbVehiclePlate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbRVehicle)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbWVehicle)).BeginInit();
+            this.groupBox14.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pbDrivingTime)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbRdrivingtime)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbWdrivingtime)).BeginInit();
+            this.groupBox11.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pbCamera)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbRcamera)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbWcamera)).BeginInit();
+            this.gbCaptureByTime.SuspendLayout();
+            this.gbCaptureByEvent.SuspendLayout();
+            this.gbCameraHL02.SuspendLayout();
+            this.groupBox15.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pbRS1baud)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbRS1opt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbRrs1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbWrs1)).BeginInit();
+            this.groupBox10.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pbMaxHeight)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbRS2opt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbRrs2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbWrs2)).BeginInit();
+            this.groupBox9.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pblblFirmwareVersion)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbRutility)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbWutility)).BeginInit();
+            this.groupBox8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pbPulsePerCircle)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbDiameter)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbSpeedFilter)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbSpeedMode)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbSpeedThreshold)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbRspeed)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbWspeed)).BeginInit();
+            this.groupBox7.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pbGPRSmax)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbGPRSmin)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbPort)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbIP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbRServer)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbWServer)).BeginInit();
+            this.groupBox6.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pbEditDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbInstallDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbID)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbRDevice)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbWDevice)).BeginInit();
+            this.toolStrip2.SuspendLayout();
+            this.superTabControlPanel3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            this.groupBox4.SuspendLayout();
+            this.groupBox13.SuspendLayout();
+            this.groupBox17.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.superTabStrip1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbResetInterval)).BeginInit();
+            this.groupBox18.SuspendLayout();
+            this.groupBox19.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pbSignalType)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbActiveType)).BeginInit();
+            this.SuspendLayout();
+            this.InitializeComponentPart1();
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+        }
+
+        /// <summary>
+        /// Lays out the top toolbar, the tab control with its four tabs, and the Terminal and RFID
+        /// panels.
+        /// </summary>
+        private void InitializeComponentPart1()
+        {
+            // 
+            // toolStrip1
+            // 
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripLabel2,
+            this.cboPort,
+            this.toolStripLabel3,
+            this.tsBaudRate,
+            this.btnPortRefresh,
+            this.btnConnect,
+            this.btnDisconnect,
+            this.toolStripSeparator1,
+            this.btnRead,
+            this.btnSet,
+            this.btnSetDefault,
+            this.toolStripSeparator2,
+            this.btnSaveAs,
+            this.btnOpenFile,
+            this.tsCheckIO,
+            this.toolStripButton1,
+            this.toolStripLabel1});
+            this.toolStrip1.Location = new System.Drawing.Point(0, 0);
+            this.toolStrip1.Name = "toolStrip1";
+            this.toolStrip1.Size = new System.Drawing.Size(1244, 25);
+            this.toolStrip1.TabIndex = 0;
+            this.toolStrip1.Text = "toolStrip1";
+            // 
+            // toolStripLabel2
+            // 
+            this.toolStripLabel2.Name = "toolStripLabel2";
+            this.toolStripLabel2.Size = new System.Drawing.Size(38, 22);
+            this.toolStripLabel2.Text = "Port :";
+            // 
+            // cboPort
+            // 
+            this.cboPort.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboPort.Name = "cboPort";
+            this.cboPort.Size = new System.Drawing.Size(110, 25);
+            // 
+            // toolStripLabel3
+            // 
+            this.toolStripLabel3.Name = "toolStripLabel3";
+            this.toolStripLabel3.Size = new System.Drawing.Size(66, 22);
+            this.toolStripLabel3.Text = "Baud rate :";
+            // 
+            // tsBaudRate
+            // 
+            this.tsBaudRate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.tsBaudRate.Items.AddRange(new object[] {
+            "4800",
+            "9600",
+            "115200"});
+            this.tsBaudRate.Name = "tsBaudRate";
+            this.tsBaudRate.Size = new System.Drawing.Size(80, 25);
+            this.tsBaudRate.SelectedIndexChanged += new System.EventHandler(this.tsBaudRate_SelectedIndexChanged);
+            // 
+            // btnPortRefresh
+            // 
+            this.btnPortRefresh.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.btnPortRefresh.Name = "btnPortRefresh";
+            this.btnPortRefresh.Size = new System.Drawing.Size(50, 22);
+            this.btnPortRefresh.Text = "Refresh";
+            this.btnPortRefresh.Click += new System.EventHandler(this.btnPortRefresh_Click);
+            // 
+            // btnConnect
+            // 
+            this.btnConnect.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.btnConnect.Name = "btnConnect";
+            this.btnConnect.Size = new System.Drawing.Size(56, 22);
+            this.btnConnect.Text = "Connect";
+            this.btnConnect.Click += new System.EventHandler(this.btnConnect_Click);
+            // 
+            // btnDisconnect
+            // 
+            this.btnDisconnect.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.btnDisconnect.Enabled = false;
+            this.btnDisconnect.Name = "btnDisconnect";
+            this.btnDisconnect.Size = new System.Drawing.Size(70, 22);
+            this.btnDisconnect.Text = "Disconnect";
+            this.btnDisconnect.Click += new System.EventHandler(this.btnDisconnect_Click);
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(6, 25);
+            // 
+            // btnRead
+            // 
+            this.btnRead.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.btnRead.Name = "btnRead";
+            this.btnRead.Size = new System.Drawing.Size(60, 22);
+            this.btnRead.Text = "Read all";
+            this.btnRead.Click += new System.EventHandler(this.btnRead_Click);
+            // 
+            // btnSet
+            // 
+            this.btnSet.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.btnSet.Name = "btnSet";
+            this.btnSet.Size = new System.Drawing.Size(60, 22);
+            this.btnSet.Text = "Write all";
+            this.btnSet.Click += new System.EventHandler(this.btnSet_Click);
+            // 
+            // btnSetDefault
+            // 
+            this.btnSetDefault.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.btnSetDefault.Name = "btnSetDefault";
+            this.btnSetDefault.Size = new System.Drawing.Size(50, 22);
+            this.btnSetDefault.Text = "Default";
+            this.btnSetDefault.Click += new System.EventHandler(this.btnSetDefault_Click);
+            // 
+            // toolStripSeparator2
+            // 
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(6, 25);
+            // 
+            // btnSaveAs
+            // 
+            this.btnSaveAs.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.btnSaveAs.Name = "btnSaveAs";
+            this.btnSaveAs.Size = new System.Drawing.Size(50, 22);
+            this.btnSaveAs.Text = "Save as";
+            this.btnSaveAs.Click += new System.EventHandler(this.btnSaveAs_Click);
+            // 
+            // btnOpenFile
+            // 
+            this.btnOpenFile.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.btnOpenFile.Name = "btnOpenFile";
+            this.btnOpenFile.Size = new System.Drawing.Size(40, 22);
+            this.btnOpenFile.Text = "Open";
+            this.btnOpenFile.Click += new System.EventHandler(this.btnOpenFile_Click);
+            // 
+            // tsCheckIO
+            // 
+            this.tsCheckIO.Name = "tsCheckIO";
+            this.tsCheckIO.Size = new System.Drawing.Size(76, 22);
+            this.tsCheckIO.Text = "Check IO";
+            this.tsCheckIO.Click += new System.EventHandler(this.btnCheckIO_Click);
+            // 
+            // toolStripButton1
+            // 
+            this.toolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripButton1.Name = "toolStripButton1";
+            this.toolStripButton1.Size = new System.Drawing.Size(36, 22);
+            this.toolStripButton1.Text = "Help";
+            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
+            // 
+            // toolStripLabel1
+            // 
+            this.toolStripLabel1.Name = "toolStripLabel1";
+            this.toolStripLabel1.Size = new System.Drawing.Size(0, 22);
+            // 
+            // superTabControl1
+            // 
+            this.superTabControl1.Controls.Add(this.superTabControlPanel5);
+            this.superTabControl1.Controls.Add(this.superTabControlPanel2);
+            this.superTabControl1.Controls.Add(this.superTabControlPanel1);
+            this.superTabControl1.Controls.Add(this.superTabControlPanel4);
+            this.superTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.superTabControl1.Location = new System.Drawing.Point(0, 25);
+            this.superTabControl1.Name = "superTabControl1";
+            this.superTabControl1.SelectedTabIndex = 0;
+            this.superTabControl1.Size = new System.Drawing.Size(1244, 650);
+            this.superTabControl1.TabIndex = 1;
+            this.superTabControl1.Tabs.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.tbTerminal,
+            this.tbParameters,
+            this.tbCheckIO,
+            this.tbRFID});
+            // 
+            // superTabControlPanel5
+            // 
+            this.superTabControlPanel5.Controls.Add(this.chkIMEI);
+            this.superTabControlPanel5.Controls.Add(this.btnSetFact);
+            this.superTabControlPanel5.Controls.Add(this.btnRestore);
+            this.superTabControlPanel5.Controls.Add(this.btnClearAll);
+            this.superTabControlPanel5.Controls.Add(this.btnMonitorOff);
+            this.superTabControlPanel5.Controls.Add(this.btnAssignIMEI);
+            this.superTabControlPanel5.Controls.Add(this.btnCheckID);
+            this.superTabControlPanel5.Controls.Add(this.btnNewVersion);
+            this.superTabControlPanel5.Controls.Add(this.btnOldVersion);
+            this.superTabControlPanel5.Controls.Add(this.btnGetIMEI);
+            this.superTabControlPanel5.Controls.Add(this.btnCheckPara);
+            this.superTabControlPanel5.Controls.Add(this.btnCheckGPS);
+            this.superTabControlPanel5.Controls.Add(this.btnGPS9600);
+            this.superTabControlPanel5.Controls.Add(this.btnGPS4800);
+            this.superTabControlPanel5.Controls.Add(this.btnCheckGSM);
+            this.superTabControlPanel5.Controls.Add(this.btnReset);
+            this.superTabControlPanel5.Controls.Add(this.groupBox16);
+            this.superTabControlPanel5.Controls.Add(this.btnSendCommand);
+            this.superTabControlPanel5.Controls.Add(this.txtCommand);
+            this.superTabControlPanel5.Controls.Add(this.Screen2);
+            this.superTabControlPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.superTabControlPanel5.Location = new System.Drawing.Point(112, 0);
+            this.superTabControlPanel5.Name = "superTabControlPanel5";
+            this.superTabControlPanel5.Size = new System.Drawing.Size(1132, 650);
+            this.superTabControlPanel5.TabIndex = 0;
+            this.superTabControlPanel5.TabItem = this.tbTerminal;
+            // 
+            // txtCommand
+            // 
+            this.txtCommand.Font = new System.Drawing.Font("Courier New", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtCommand.Location = new System.Drawing.Point(720, 14);
+            this.txtCommand.Name = "txtCommand";
+            this.txtCommand.Size = new System.Drawing.Size(297, 23);
+            this.txtCommand.TabIndex = 1;
+            // 
+            // btnSendCommand
+            // 
+            this.btnSendCommand.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnSendCommand.ForeColor = System.Drawing.Color.Black;
+            this.btnSendCommand.Location = new System.Drawing.Point(1023, 12);
+            this.btnSendCommand.Name = "btnSendCommand";
+            this.btnSendCommand.Size = new System.Drawing.Size(95, 26);
+            this.btnSendCommand.TabIndex = 2;
+            this.btnSendCommand.Text = "Send";
+            this.btnSendCommand.UseVisualStyleBackColor = true;
+            this.btnSendCommand.Click += new System.EventHandler(this.btnSend_Click);
+            // 
+            // btnCheckID
+            // 
+            this.btnCheckID.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnCheckID.ForeColor = System.Drawing.Color.Black;
+            this.btnCheckID.Location = new System.Drawing.Point(720, 103);
+            this.btnCheckID.Name = "btnCheckID";
+            this.btnCheckID.Size = new System.Drawing.Size(95, 26);
+            this.btnCheckID.TabIndex = 45;
+            this.btnCheckID.Text = "Check ID";
+            this.btnCheckID.UseVisualStyleBackColor = true;
+            this.btnCheckID.Click += new System.EventHandler(this.btnCheckID_Click);
+            // 
+            // btnNewVersion
+            // 
+            this.btnNewVersion.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnNewVersion.ForeColor = System.Drawing.Color.Blue;
+            this.btnNewVersion.Location = new System.Drawing.Point(821, 103);
+            this.btnNewVersion.Name = "btnNewVersion";
+            this.btnNewVersion.Size = new System.Drawing.Size(95, 26);
+            this.btnNewVersion.TabIndex = 45;
+            this.btnNewVersion.Text = "New_Ver";
+            this.btnNewVersion.UseVisualStyleBackColor = true;
+            // 
+            // btnAssignIMEI
+            // 
+            this.btnAssignIMEI.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnAssignIMEI.ForeColor = System.Drawing.Color.Black;
+            this.btnAssignIMEI.Location = new System.Drawing.Point(821, 148);
+            this.btnAssignIMEI.Name = "btnAssignIMEI";
+            this.btnAssignIMEI.Size = new System.Drawing.Size(95, 26);
+            this.btnAssignIMEI.TabIndex = 45;
+            this.btnAssignIMEI.Text = "Assign IMEI";
+            this.btnAssignIMEI.UseVisualStyleBackColor = true;
+            this.btnAssignIMEI.Click += new System.EventHandler(this.btnSetID_Click);
+            // 
+            // btnMonitorOff
+            // 
+            this.btnMonitorOff.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnMonitorOff.ForeColor = System.Drawing.Color.DarkViolet;
+            this.btnMonitorOff.Location = new System.Drawing.Point(922, 148);
+            this.btnMonitorOff.Name = "btnMonitorOff";
+            this.btnMonitorOff.Size = new System.Drawing.Size(95, 26);
+            this.btnMonitorOff.TabIndex = 45;
+            this.btnMonitorOff.Text = "Monitor off";
+            this.btnMonitorOff.UseVisualStyleBackColor = true;
+            this.btnMonitorOff.Click += new System.EventHandler(this.btnMonitorOff_Click);
+            // 
+            // btnClearAll
+            // 
+            this.btnClearAll.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnClearAll.ForeColor = System.Drawing.Color.Red;
+            this.btnClearAll.Location = new System.Drawing.Point(720, 238);
+            this.btnClearAll.Name = "btnClearAll";
+            this.btnClearAll.Size = new System.Drawing.Size(95, 26);
+            this.btnClearAll.TabIndex = 45;
+            this.btnClearAll.Text = "Clear all";
+            this.btnClearAll.UseVisualStyleBackColor = true;
+            this.btnClearAll.Click += new System.EventHandler(this.btnClearAll_Click);
+            // 
+            // btnRestore
+            // 
+            this.btnRestore.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnRestore.ForeColor = System.Drawing.Color.Blue;
+            this.btnRestore.Location = new System.Drawing.Point(821, 238);
+            this.btnRestore.Name = "btnRestore";
+            this.btnRestore.Size = new System.Drawing.Size(95, 26);
+            this.btnRestore.TabIndex = 45;
+            this.btnRestore.Text = "Restore";
+            this.btnRestore.UseVisualStyleBackColor = true;
+            this.btnRestore.Click += new System.EventHandler(this.btnRestore_Click);
+            // 
+            // btnSetFact
+            // 
+            this.btnSetFact.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnSetFact.ForeColor = System.Drawing.Color.Blue;
+            this.btnSetFact.Location = new System.Drawing.Point(922, 238);
+            this.btnSetFact.Name = "btnSetFact";
+            this.btnSetFact.Size = new System.Drawing.Size(95, 26);
+            this.btnSetFact.TabIndex = 45;
+            this.btnSetFact.Text = "Set Factory";
+            this.btnSetFact.UseVisualStyleBackColor = true;
+            this.btnSetFact.Click += new System.EventHandler(this.btnSetFactory);
+            // 
+            // chkIMEI
+            // 
+            this.chkIMEI.AutoSize = true;
+            this.chkIMEI.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.chkIMEI.ForeColor = System.Drawing.Color.Black;
+            this.chkIMEI.Location = new System.Drawing.Point(720, 283);
+            this.chkIMEI.Name = "chkIMEI";
+            this.chkIMEI.Size = new System.Drawing.Size(95, 21);
+            this.chkIMEI.TabIndex = 48;
+            this.chkIMEI.Text = "Keep IMEI";
+            this.chkIMEI.UseVisualStyleBackColor = true;
+            this.chkIMEI.CheckedChanged += new System.EventHandler(this.chkIMEI_CheckedChanged);
+            // 
+            // tbRFID
+            // 
+            this.tbRFID.AttachedControl = this.superTabControlPanel4;
+            this.tbRFID.GlobalItem = false;
+            this.tbRFID.Name = "tbRFID";
+            this.tbRFID.Text = "RFID";
+            // 
+            // superTabControlPanel4
+            // 
+            this.superTabControlPanel4.Controls.Add(this.groupBox3);
+            this.superTabControlPanel4.Controls.Add(this.groupBox2);
+            this.superTabControlPanel4.Controls.Add(this.Screen3);
+            this.superTabControlPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.superTabControlPanel4.Location = new System.Drawing.Point(112, 0);
+            this.superTabControlPanel4.Name = "superTabControlPanel4";
+            this.superTabControlPanel4.Size = new System.Drawing.Size(1132, 650);
+            this.superTabControlPanel4.TabIndex = 3;
+            this.superTabControlPanel4.TabItem = this.tbRFID;
+            this.superTabControlPanel4.Visible = false;
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.label70);
+            this.groupBox2.Controls.Add(this.label65);
+            this.groupBox2.Controls.Add(this.btnRFIDlogin);
+            this.groupBox2.Controls.Add(this.btnRFIDgplx);
+            this.groupBox2.Controls.Add(this.btnRFIDname);
+            this.groupBox2.Controls.Add(this.txtGPLX);
+            this.groupBox2.Controls.Add(this.txtName);
+            this.groupBox2.Controls.Add(this.label63);
+            this.groupBox2.Controls.Add(this.label61);
+            this.groupBox2.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F);
+            this.groupBox2.ForeColor = System.Drawing.Color.Purple;
+            this.groupBox2.Location = new System.Drawing.Point(12, 12);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(530, 255);
+            this.groupBox2.TabIndex = 50;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = "Nạp thông tin vào thẻ";
+            // 
+            // label61
+            // 
+            this.label61.AutoSize = true;
+            this.label61.ForeColor = System.Drawing.Color.Black;
+            this.label61.Location = new System.Drawing.Point(9, 40);
+            this.label61.Name = "label61";
+            this.label61.Size = new System.Drawing.Size(65, 20);
+            this.label61.TabIndex = 1;
+            this.label61.Text = "Họ tên :";
+            // 
+            // label63
+            // 
+            this.label63.AutoSize = true;
+            this.label63.ForeColor = System.Drawing.Color.Black;
+            this.label63.Location = new System.Drawing.Point(9, 88);
+            this.label63.Name = "label63";
+            this.label63.Size = new System.Drawing.Size(60, 20);
+            this.label63.TabIndex = 2;
+            this.label63.Text = "GPLX :";
+            // 
+            // txtName
+            // 
+            this.txtName.ForeColor = System.Drawing.SystemColors.GradientActiveCaption;
+            this.txtName.Location = new System.Drawing.Point(84, 36);
+            this.txtName.MaxLength = 20;
+            this.txtName.Name = "txtName";
+            this.txtName.Size = new System.Drawing.Size(290, 26);
+            this.txtName.TabIndex = 4;
+            this.txtName.Text = "Khong nhap qua 20 ky tu";
+            this.txtName.Click += new System.EventHandler(this.txtName_Click);
+            this.txtName.TextChanged += new System.EventHandler(this.txtName_TextChanged);
+            this.txtName.Leave += new System.EventHandler(this.txtName_Leave);
+            // 
+            // txtGPLX
+            // 
+            this.txtGPLX.ForeColor = System.Drawing.SystemColors.GradientActiveCaption;
+            this.txtGPLX.Location = new System.Drawing.Point(84, 84);
+            this.txtGPLX.MaxLength = 15;
+            this.txtGPLX.Name = "txtGPLX";
+            this.txtGPLX.Size = new System.Drawing.Size(290, 26);
+            this.txtGPLX.TabIndex = 5;
+            this.txtGPLX.Text = "Khong nhap qua 15 ky tu";
+            this.txtGPLX.Click += new System.EventHandler(this.txtGPLX_Click);
+            this.txtGPLX.TextChanged += new System.EventHandler(this.txtGPLX_TextChanged);
+            this.txtGPLX.Leave += new System.EventHandler(this.txtGPLX_Leave);
+            // 
+            // btnRFIDname
+            // 
+            this.btnRFIDname.Enabled = false;
+            this.btnRFIDname.ForeColor = System.Drawing.Color.Black;
+            this.btnRFIDname.Location = new System.Drawing.Point(384, 34);
+            this.btnRFIDname.Name = "btnRFIDname";
+            this.btnRFIDname.Size = new System.Drawing.Size(130, 30);
+            this.btnRFIDname.TabIndex = 6;
+            this.btnRFIDname.Text = "Nạp Họ tên";
+            this.btnRFIDname.UseVisualStyleBackColor = true;
+            this.btnRFIDname.Click += new System.EventHandler(this.btnRFIDname_Click);
+            // 
+            // btnRFIDgplx
+            // 
+            this.btnRFIDgplx.Enabled = false;
+            this.btnRFIDgplx.ForeColor = System.Drawing.Color.Black;
+            this.btnRFIDgplx.Location = new System.Drawing.Point(384, 82);
+            this.btnRFIDgplx.Name = "btnRFIDgplx";
+            this.btnRFIDgplx.Size = new System.Drawing.Size(130, 30);
+            this.btnRFIDgplx.TabIndex = 7;
+            this.btnRFIDgplx.Text = "Nạp GPLX";
+            this.btnRFIDgplx.UseVisualStyleBackColor = true;
+            this.btnRFIDgplx.Click += new System.EventHandler(this.btnRFIDgplx_Click);
+            // 
+            // btnRFIDlogin
+            // 
+            this.btnRFIDlogin.ForeColor = System.Drawing.Color.Black;
+            this.btnRFIDlogin.Location = new System.Drawing.Point(84, 130);
+            this.btnRFIDlogin.Name = "btnRFIDlogin";
+            this.btnRFIDlogin.Size = new System.Drawing.Size(430, 34);
+            this.btnRFIDlogin.TabIndex = 8;
+            this.btnRFIDlogin.Text = "Ghi thẻ";
+            this.btnRFIDlogin.UseVisualStyleBackColor = true;
+            this.btnRFIDlogin.Click += new System.EventHandler(this.btnRFIDlogin_Click);
+            // 
+            // label65
+            // 
+            this.label65.AutoSize = true;
+            this.label65.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label65.ForeColor = System.Drawing.Color.Red;
+            this.label65.Location = new System.Drawing.Point(9, 186);
+            this.label65.Name = "label65";
+            this.label65.Size = new System.Drawing.Size(53, 20);
+            this.label65.TabIndex = 9;
+            this.label65.Text = "Chú ý:";
+            // 
+            // label70
+            // 
+            this.label70.AutoSize = true;
+            this.label70.ForeColor = System.Drawing.Color.CornflowerBlue;
+            this.label70.Location = new System.Drawing.Point(11, 219);
+            this.label70.Name = "label70";
+            this.label70.Size = new System.Drawing.Size(420, 20);
+            this.label70.TabIndex = 10;
+            this.label70.Text = "Nạp Họ tên và GPLX trước, sau đó bấm Ghi thẻ.";
+            // 
+            // groupBox3
+            // 
+            this.groupBox3.Controls.Add(this.label72);
+            this.groupBox3.Controls.Add(this.label71);
+            this.groupBox3.Controls.Add(this.btnReadRFID);
+            this.groupBox3.Controls.Add(this.txtRtag);
+            this.groupBox3.Controls.Add(this.txtRgplx);
+            this.groupBox3.Controls.Add(this.txtRname);
+            this.groupBox3.Controls.Add(this.label69);
+            this.groupBox3.Controls.Add(this.label68);
+            this.groupBox3.Controls.Add(this.label67);
+            this.groupBox3.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F);
+            this.groupBox3.ForeColor = System.Drawing.Color.Purple;
+            this.groupBox3.Location = new System.Drawing.Point(560, 12);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(415, 255);
+            this.groupBox3.TabIndex = 51;
+            this.groupBox3.TabStop = false;
+            this.groupBox3.Text = "Đọc nội dung thẻ";
+            // 
+            // btnReadRFID
+            // 
+            this.btnReadRFID.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F);
+            this.btnReadRFID.ForeColor = System.Drawing.Color.Black;
+            this.btnReadRFID.Location = new System.Drawing.Point(12, 26);
+            this.btnReadRFID.Name = "btnReadRFID";
+            this.btnReadRFID.Size = new System.Drawing.Size(390, 34);
+            this.btnReadRFID.TabIndex = 40;
+            this.btnReadRFID.Text = "Đọc thẻ";
+            this.btnReadRFID.UseVisualStyleBackColor = true;
+            this.btnReadRFID.Click += new System.EventHandler(this.btnReadRFID_Click);
+            // 
+            // label67
+            // 
+            this.label67.AutoSize = true;
+            this.label67.ForeColor = System.Drawing.Color.Black;
+            this.label67.Location = new System.Drawing.Point(9, 80);
+            this.label67.Name = "label67";
+            this.label67.Size = new System.Drawing.Size(65, 20);
+            this.label67.TabIndex = 1;
+            this.label67.Text = "Họ tên :";
+            // 
+            // label68
+            // 
+            this.label68.AutoSize = true;
+            this.label68.ForeColor = System.Drawing.Color.Black;
+            this.label68.Location = new System.Drawing.Point(9, 115);
+            this.label68.Name = "label68";
+            this.label68.Size = new System.Drawing.Size(60, 20);
+            this.label68.TabIndex = 2;
+            this.label68.Text = "GPLX :";
+            // 
+            // label69
+            // 
+            this.label69.AutoSize = true;
+            this.label69.ForeColor = System.Drawing.Color.Black;
+            this.label69.Location = new System.Drawing.Point(9, 152);
+            this.label69.Name = "label69";
+            this.label69.Size = new System.Drawing.Size(61, 20);
+            this.label69.TabIndex = 3;
+            this.label69.Text = "ID thẻ :";
+            // 
+            // txtRname
+            // 
+            this.txtRname.Location = new System.Drawing.Point(84, 76);
+            this.txtRname.Name = "txtRname";
+            this.txtRname.Size = new System.Drawing.Size(316, 26);
+            this.txtRname.TabIndex = 4;
+            // 
+            // txtRgplx
+            // 
+            this.txtRgplx.Location = new System.Drawing.Point(84, 112);
+            this.txtRgplx.Name = "txtRgplx";
+            this.txtRgplx.Size = new System.Drawing.Size(316, 26);
+            this.txtRgplx.TabIndex = 5;
+            // 
+            // txtRtag
+            // 
+            this.txtRtag.Location = new System.Drawing.Point(84, 150);
+            this.txtRtag.Name = "txtRtag";
+            this.txtRtag.Size = new System.Drawing.Size(316, 26);
+            this.txtRtag.TabIndex = 6;
+            // 
+            // label71
+            // 
+            this.label71.AutoSize = true;
+            this.label71.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label71.ForeColor = System.Drawing.Color.Red;
+            this.label71.Location = new System.Drawing.Point(9, 186);
+            this.label71.Name = "label71";
+            this.label71.Size = new System.Drawing.Size(53, 20);
+            this.label71.TabIndex = 41;
+            this.label71.Text = "Chú ý:";
+            // 
+            // label72
+            // 
+            this.label72.AutoSize = true;
+            this.label72.ForeColor = System.Drawing.Color.CornflowerBlue;
+            this.label72.Location = new System.Drawing.Point(11, 219);
+            this.label72.Name = "label72";
+            this.label72.Size = new System.Drawing.Size(335, 20);
+            this.label72.TabIndex = 42;
+            this.label72.Text = "Cần đảm bảo led driver sáng trước khi đọc thẻ.";
+            // 
+            // Screen3
+            // 
+            this.Screen3.BackColor = System.Drawing.Color.White;
+            this.Screen3.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.Screen3.Font = new System.Drawing.Font("Courier New", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Screen3.ForeColor = System.Drawing.Color.Blue;
+            this.Screen3.Location = new System.Drawing.Point(0, 280);
+            this.Screen3.Margin = new System.Windows.Forms.Padding(0);
+            this.Screen3.Name = "Screen3";
+            this.Screen3.ReadOnly = true;
+            this.Screen3.Size = new System.Drawing.Size(1132, 370);
+            this.Screen3.TabIndex = 11;
+            this.Screen3.Text = " ";
+        }
+
         private void InitializeComponentPart3()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(fMain));

@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Prototype.Fez.BootloaderUtil;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace BootloaderUtil.Tests
+{
+    /// <summary>
+    /// Builds fMain as Program does, on its own STA thread, and reaches its private members.
+    /// Dialogs that the form opens are answered from a queue and their text is recorded.
+    /// </summary>
+    sealed class Ui
+    {
+        public fMain Form;
+        public readonly List<string> Dialogs = new List<string>();
+        public readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
+        System.Windows.Forms.Timer watcher;
+
+        public static void Run(Action<Ui> body)
+        {
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                var ui = new Ui();
+                try
+                {
+                    ui.Form = new fMain();
+                    ui.watcher = new System.Windows.Forms.Timer { Interval = 50 };
+                    ui.watcher.Tick += (s, e) => ui.AnswerDialogs();
+                    ui.watcher.Start();
+                    ui.Form.Show();
+                    Application.DoEvents();
+                    body(ui);
+                }
+                catch (Exception ex) { error = ex; }
+                finally
+                {
+                    ui.watcher.Stop();
+                    ui.Form.Dispose();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null)
+                throw new Exception(error.Message, error);
+        }
+
+        void AnswerDialogs()
+        {
+            foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (open == Form || !open.Visible)
+                    continue;
+                Dialogs.Add(open.GetType().Name + ": " + string.Join(" ", Texts(open)));
+                open.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
+            }
+        }
+
+        static IEnumerable<string> Texts(Control c)
+        {
+            yield return c.Text;
+            foreach (Control child in c.Controls)
+                foreach (string t in Texts(child))
+                    yield return t;
+        }
+
+        /// <summary>Pumps the message loop, timers included, for the given time.</summary>
+        public void Pump(int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>Pumps until the condition holds or the time runs out.</summary>
+        public bool PumpUntil(Func<bool> done, int ms = 10000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (!done())
+            {
+                if (DateTime.Now > end)
+                    return false;
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return true;
+        }
+
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        public T Get<T>(string name)
+        {
+            return (T)typeof(fMain).GetField(name, All).GetValue(Form);
+        }
+
+        public void Set(string name, object value)
+        {
+            typeof(fMain).GetField(name, All).SetValue(Form, value);
+        }
+
+        public object Call(string name, params object[] args)
+        {
+            try
+            {
+                return typeof(fMain).GetMethod(name, All).Invoke(Form, args);
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
+        /// <summary>Clicks a control or toolbar item of the form, through its own Click event.</summary>
+        public void Click(string field)
+        {
+            object target = typeof(fMain).GetField(field, All).GetValue(Form);
+            if (target is ToolStripItem item)
+                item.PerformClick();
+            else
+                typeof(Control).GetMethod("OnClick", All).Invoke(target, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+    }
+}
