@@ -133,7 +133,7 @@ namespace Prototype.Fez.BootloaderUtil
                             if (Server_RWflag)
                                 CurrentCommandIndex = 3;
                             if (Vehicle_RWflag)
-                                CurrentCommandIndex = 11;
+                                CurrentCommandIndex = 10;
                             if (Utility_RWflag)
                                 CurrentCommandIndex = 5;
                             if (Speed_RWflag)

@@ -248,7 +248,12 @@ namespace Prototype.Fez.BootloaderUtil
                             StartRW_flag = false;
                             Device_RWflag = false;
                         }
-                        else if ((CurrentCommandIndex == 5) && (Server_RWflag == true))
+                        else if ((CurrentCommandIndex == 4) && (Server_RWflag == true) && (ReadWrite_flag == false))
+                        {
+                            StartRW_flag = false;
+                            Server_RWflag = false;
+                        }
+                        else if ((CurrentCommandIndex == 5) && (Server_RWflag == true) && (ReadWrite_flag == true))
                         {
                             StartRW_flag = false;
                             Server_RWflag = false;
@@ -347,16 +352,22 @@ namespace Prototype.Fez.BootloaderUtil
                                 }
                             }
                         }
-                        else if ((CurrentCommandIndex == 2) && (Device_RWflag == false))
+                        else if ((CurrentCommandIndex == 2) && (Device_RWflag == true) && (ReadWrite_flag == false))
                         {
                             StartRW_flag = false;
+                            Device_RWflag = false;
                         }
                         else if ((CurrentCommandIndex == 3) && (Device_RWflag == true))
                         {
                             StartRW_flag = false;
                             Device_RWflag = false;
                         }
-                        else if ((CurrentCommandIndex == 4) && (Server_RWflag == true))
+                        else if ((CurrentCommandIndex == 4) && (Server_RWflag == true) && (ReadWrite_flag == false))
+                        {
+                            StartRW_flag = false;
+                            Server_RWflag = false;
+                        }
+                        else if ((CurrentCommandIndex == 5) && (Server_RWflag == true) && (ReadWrite_flag == true))
                         {
                             StartRW_flag = false;
                             Server_RWflag = false;

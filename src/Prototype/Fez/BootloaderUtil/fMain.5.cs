@@ -28,7 +28,9 @@ namespace Prototype.Fez.BootloaderUtil
                     XmlReader reader = XmlReader.Create(fdOpenXML.FileName);
                     string tag = "";
                     // Each start element's text is read into tag first, and the switch then uses
-                    // that value. ReadString moves the reader past the element's text.
+                    // that value. ReadString moves the reader past the element's text; on a section
+                    // element it stops at the section's first child, so that child's case reads its
+                    // own text with ReadString.
                     while (reader.Read())
                     {
                         if (reader.IsStartElement())
@@ -42,7 +44,7 @@ namespace Prototype.Fez.BootloaderUtil
                                 case "Seri_Number":
                                     txtSERI.Text = tag; break;
                                 case "Backup_IP":
-                                    txtIPbackup.Text = tag; break;
+                                    txtIPbackup.Text = reader.ReadString(); break;
                                 case "Backup_PORT":
                                     txtPORTbackup.Text = tag; break;
                                 case "Minimum_GPRS":
@@ -85,7 +87,7 @@ namespace Prototype.Fez.BootloaderUtil
                                 //Tab3
                                 case "Camera_Type":
                                     // Only "1" selects HL01; any other value selects HL02.
-                                    if (tag == "1") radioHL01.Checked = true;
+                                    if (reader.ReadString() == "1") radioHL01.Checked = true;
                                     else radioHL02.Checked = true;
                                     break;
                                 case "CAM1":

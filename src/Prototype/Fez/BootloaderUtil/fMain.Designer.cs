@@ -1244,7 +1244,6 @@ namespace Prototype.Fez.BootloaderUtil
             this.cbToM.Name = "cbToM";
             this.cbToM.Size = new System.Drawing.Size(45, 25);
             this.cbToM.TabIndex = 10;
-            this.cbToM.SelectedIndexChanged += new System.EventHandler(this.cboFuel_SelectedIndexChanged);
             this.cbToH.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbToH.ForeColor = System.Drawing.Color.Blue;
             this.cbToH.FormattingEnabled = true;
@@ -1277,7 +1276,6 @@ namespace Prototype.Fez.BootloaderUtil
             this.cbToH.Name = "cbToH";
             this.cbToH.Size = new System.Drawing.Size(45, 25);
             this.cbToH.TabIndex = 10;
-            this.cbToH.SelectedIndexChanged += new System.EventHandler(this.cboFuel_SelectedIndexChanged);
             this.cbFromM.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbFromM.ForeColor = System.Drawing.Color.Blue;
             this.cbFromM.FormattingEnabled = true;
@@ -1298,7 +1296,6 @@ namespace Prototype.Fez.BootloaderUtil
             this.cbFromM.Name = "cbFromM";
             this.cbFromM.Size = new System.Drawing.Size(45, 25);
             this.cbFromM.TabIndex = 10;
-            this.cbFromM.SelectedIndexChanged += new System.EventHandler(this.cboFuel_SelectedIndexChanged);
             this.cbFromH.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbFromH.ForeColor = System.Drawing.Color.Blue;
             this.cbFromH.FormattingEnabled = true;
@@ -1331,7 +1328,6 @@ namespace Prototype.Fez.BootloaderUtil
             this.cbFromH.Name = "cbFromH";
             this.cbFromH.Size = new System.Drawing.Size(45, 25);
             this.cbFromH.TabIndex = 10;
-            this.cbFromH.SelectedIndexChanged += new System.EventHandler(this.cboFuel_SelectedIndexChanged);
 
 
             this.gbCaptureByTime.Controls.Add(this.label16);
