@@ -21,10 +21,31 @@ namespace BootloaderUtil.Tests
         public readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
         System.Windows.Forms.Timer watcher;
 
+        static SynchronizationContext uiContext;
+
+        /// <summary>
+        /// Runs body on the one UI thread that all tests share, with a new fMain shown as
+        /// Program.Main shows it; a test that hangs fails after two minutes.
+        /// </summary>
         public static void Run(Action<Ui> body)
         {
+            if (uiContext == null)
+            {
+                var ready = new ManualResetEvent(false);
+                var thread = new Thread(() =>
+                {
+                    new Control().CreateControl();
+                    uiContext = SynchronizationContext.Current;
+                    ready.Set();
+                    Application.Run();
+                }) { IsBackground = true };
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.Start();
+                ready.WaitOne();
+            }
             Exception error = null;
-            var thread = new Thread(() =>
+            var done = new ManualResetEvent(false);
+            uiContext.Post(_ =>
             {
                 var ui = new Ui();
                 try
@@ -40,13 +61,13 @@ namespace BootloaderUtil.Tests
                 catch (Exception ex) { error = ex; }
                 finally
                 {
-                    ui.watcher.Stop();
-                    ui.Form.Dispose();
+                    ui.watcher?.Stop();
+                    ui.Form?.Dispose();
+                    done.Set();
                 }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
+            }, null);
+            if (!done.WaitOne(120000))
+                throw new TimeoutException("the test did not finish");
             if (error != null)
                 throw new Exception(error.Message, error);
         }
@@ -58,13 +79,34 @@ namespace BootloaderUtil.Tests
                 if (open == Form || !open.Visible)
                     continue;
                 Dialogs.Add(open.GetType().Name + ": " + string.Join(" ", Texts(open)));
-                open.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
+                // A file dialog takes the FileName set before it opened when its Open or Save
+                // button is pressed.
+                Button accept = Buttons(open).FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
+                if (accept != null && open.GetType().Name == "DialogForm")
+                    accept.PerformClick();
+                else
+                    open.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
+            }
+        }
+
+        static IEnumerable<Button> Buttons(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                if (child is Button b)
+                    yield return b;
+                foreach (Button inner in Buttons(child))
+                    yield return inner;
             }
         }
 
         static IEnumerable<string> Texts(Control c)
         {
             yield return c.Text;
+            // Mono's message box draws its text from a field instead of a label.
+            FieldInfo message = c.GetType().GetField("msgbox_text", All);
+            if (message != null)
+                yield return (string)message.GetValue(c);
             foreach (Control child in c.Controls)
                 foreach (string t in Texts(child))
                     yield return t;
