@@ -130,6 +130,8 @@ namespace BootloaderUtil.Tests
                     File.WriteAllText(Path.Combine(line.Folder, "disk", "LOG.TXT"), "x");
                     ui.Click("btnDirdiskLowLevel");
                     line.WaitFor(ui, 1);
+                    ui.Answers.Enqueue(DialogResult.No);
+                    ui.Click("btnFormatFile");
                     ui.Answers.Enqueue(DialogResult.Yes);
                     ui.Click("btnFormatFile");
                     Assert.Equal(new[] { "#W21 dirdisk.*", "#W21 formatdisk.*" }, line.WaitFor(ui, 2));

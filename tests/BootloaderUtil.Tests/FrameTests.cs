@@ -1,0 +1,75 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace BootloaderUtil.Tests
+{
+    /// <summary>
+    /// How frames are cut from what arrives (start marker, ".*", pieces over several ticks) and
+    /// told apart by length.
+    /// </summary>
+    public class FrameTests
+    {
+        [Fact]
+        public void AnAnswerSplitOverTicksWithNoiseBeforeItIsStillRead()
+        {
+            using (var line = new Line(tracker: false))
+                Ui.Run(ui =>
+                {
+                    line.Connect(ui);
+                    ui.Click("pbRspeed");
+                    Assert.Equal("#R42.*", line.ReadFar(ui, ".*"));
+                    line.FarPort.Write("\r\nnoise #R#A42,0,0");
+                    ui.Pump(400);
+                    line.FarPort.Write("65,7,0080,0");
+                    ui.Pump(400);
+                    line.FarPort.Write("050,OK.*");
+                    Assert.True(ui.PumpUntil(() => !ui.Get<bool>("StartRW_flag")));
+                    Assert.Equal("065", ui.Get<TextBox>("txtMaxSpeed").Text);
+                    Assert.Equal("0050", ui.Get<TextBox>("txtNumbOfPulse").Text);
+                    Assert.True(ui.Get<RadioButton>("radioPULSE").Checked);
+                });
+        }
+
+        [Fact]
+        public void OldLayoutFrameFillsCheckIoAndSwitchesToTheOldVersion()
+        {
+            using (var line = new Line())
+                Ui.Run(ui =>
+                {
+                    line.Connect(ui);
+                    ui.Click("btnOldVersion");
+                    ui.Click("tsCheckIO");
+                    line.WaitFor(ui, 2);
+                    Assert.True(ui.PumpUntil(() => ui.Get<bool>("CheckIO_Flag")));
+                    Assert.True(ui.Get<RadioButton>("radioOld").Checked);
+                    Assert.Equal("ENGINE", ui.Get<Label>("lblInput1").Text);
+                    Assert.Equal("Good", ui.Get<Label>("lblMemory").Text);
+                    Assert.EndsWith("' E", ui.Get<Label>("lblLongitude").Text);
+                });
+        }
+
+        [Fact]
+        public void AShortFrameListsTheImeiOnlyWhenKeepImeiIsOnAndOtherwiseEndsTheCheck()
+        {
+            using (var line = new Line())
+                Ui.Run(ui =>
+                {
+                    line.Connect(ui);
+                    ui.Click("tsCheckIO");
+                    line.WaitFor(ui, 1);
+                    Assert.True(ui.PumpUntil(() => ui.Get<bool>("CheckIO_Flag")));
+                    line.FarPort.Write("#A24,123456789012345,OK.*");
+                    Assert.True(ui.PumpUntil(() => !ui.Get<bool>("CheckIO_Flag")));
+                    Assert.Equal("Check IO", ui.Get<ToolStripButton>("tsCheckIO").Text);
+                    var screen = ui.Get<RichTextBox>("Screen2");
+                    Assert.DoesNotContain("\n123456789012345", screen.Text);
+
+                    ui.Get<CheckBox>("chkIMEI").Checked = true;
+                    line.FarPort.Write("#A24,543210987654321,OK.*#A24,999,OK.*");
+                    Assert.True(ui.PumpUntil(() => screen.Text.Contains("\n543210987654321")));
+                    ui.Pump(300);
+                    Assert.DoesNotContain("999", screen.Text);
+                });
+        }
+    }
+}
