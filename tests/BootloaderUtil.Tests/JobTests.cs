@@ -331,6 +331,7 @@ namespace BootloaderUtil.Tests
                     bool blink = ui.Get<bool>("Toggle_CheckIO");
                     Assert.True(ui.PumpUntil(() => ui.Get<bool>("Toggle_CheckIO") != blink, 2000));
                     Assert.Equal(2, ui.Get<DevComponents.DotNetBar.SuperTabControl>("superTabControl1").SelectedTabIndex);
+                    Assert.True(ui.Get<Control>("superTabControlPanel1").Visible);
                 });
         }
 
