@@ -32,8 +32,8 @@ namespace BootloaderUtil.Tests
         static void Fill(Ui ui, bool hl01)
         {
             ui.Click("btnSetDefault");
-            ui.Get<RadioButton>("radioDoor").Checked = true;
-            ui.Get<RadioButton>("radioLow").Checked = true;
+            ui.Get<RadioButton>(hl01 ? "radioBen" : "radioDoor").Checked = true;
+            ui.Get<RadioButton>(hl01 ? "radioHigh" : "radioLow").Checked = true;
             ui.Get<RadioButton>("radioPULSE").Checked = true;
             ui.Get<RadioButton>(hl01 ? "radioHL01" : "radioHL02").Checked = true;
             ui.Get<ComboBox>("cbFromH").Text = "06";
@@ -136,8 +136,8 @@ namespace BootloaderUtil.Tests
                     Assert.All(Checks.Take(3).Concat(Checks.Skip(5)), n => Assert.True(ui.Get<CheckBox>(n).Checked, n));
                     Assert.All(Unchecks.Take(2), n => Assert.False(ui.Get<CheckBox>(n).Checked, n));
                     Assert.Equal("2400", ui.Get<TextBox>("txtRS232_2").Text);
-                    Assert.True(ui.Get<RadioButton>("radioDoor").Checked);
-                    Assert.True(ui.Get<RadioButton>("radioLow").Checked);
+                    Assert.True(ui.Get<RadioButton>("radioBen").Checked);
+                    Assert.True(ui.Get<RadioButton>("radioHigh").Checked);
                     Assert.True(ui.Get<RadioButton>("radioPULSE").Checked);
                     Assert.True(ui.Get<RadioButton>("radioHL01").Checked);
                     Assert.Equal("06:30:21:45", Camera(ui));

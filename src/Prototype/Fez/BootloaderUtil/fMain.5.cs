@@ -59,11 +59,11 @@ namespace Prototype.Fez.BootloaderUtil
                                     break;
                                 case "SignalType":
                                     if (reader.ReadString() == "1") radioDoor.Checked = true;
-                                    else radioDoor.Checked = false;
+                                    else radioBen.Checked = true;
                                     break;
                                 case "ActiveType":
                                     if (tag == "1") radioLow.Checked = true;
-                                    else radioLow.Checked = false;
+                                    else radioHigh.Checked = true;
                                     break;
                                 case "Reset_Interval":
                                     txtResetInterval.Text = tag;
