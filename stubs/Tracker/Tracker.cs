@@ -236,7 +236,10 @@ namespace TrackerStandIn
             else if (command == "monitor off")
                 Reply("08", "monitor off");
             else if (command == "RESTORE")
-                Reply("09", "restore " + (LastFile() ?? "no file"), LastFile() != null);
+            {
+                string last = LastFile();
+                Reply("09", "restore " + (last ?? "no file"), last != null);
+            }
             else if (command == "accessfile")
                 Reply("21", "accessfile " + Directory.GetFiles(diskFolder).Length + " files");
             else
@@ -340,6 +343,11 @@ namespace TrackerStandIn
             return 0x01 | 0x04;
         }
 
+        int Outputs()
+        {
+            return (out1 ? 1 : 0) | (out2 ? 2 : 0);
+        }
+
         /// <summary>
         /// The new status frame: five lines after '#', 352 characters in all with ".*". Line 1 is
         /// GPS, line 3 power and I/O, line 4 the measures and line 5 the driver.
@@ -353,13 +361,13 @@ namespace TrackerStandIn
                 + Hex(random.Next(0, 90), 2) + Hex(distance, 6);
             string head = "A14" + imei.Substring(0, 15) + now.ToString("HHmmss", CultureInfo.InvariantCulture);
             string general = head + Hex(random.Next(120, 130), 2) + Hex(12, 2) + Hex(openDoorCount, 4) + Hex(overSpeedCount, 4)
-                + Hex(Inputs(), 2) + Hex((out1 ? 1 : 0) | (out2 ? 2 : 0), 2) + "00" + Hex(MemoryGood, 2)
+                + Hex(Inputs(), 2) + Hex(Outputs(), 2) + "00" + Hex(MemoryGood, 2)
                 + Hex(Signal(), 2);
             string measure = head + Hex(random.Next(0, 4096), 4) + Hex(random.Next(0, 4096), 4) + "00000000"
                 + Hex(random.Next(0, 256), 8) + "00000000" + Hex(random.Next(0, 256), 8);
             string driver = head + (cardName != "" ? "01" + cardTag.PadRight(16, '0') : "00" + new string('0', 16)) + "00" + Hex(30, 4) + Hex(5, 4);
-            string frame = "#" + gps + "\n" + "\n" + general + "\n" + measure + "\n" + driver + ".*";
-            string filler = new string('0', 352 - frame.Length);
+            // Line 2 is unused; it pads the frame to its length: '#', four '\n' and ".*" are 7.
+            string filler = new string('0', 352 - 7 - gps.Length - general.Length - measure.Length - driver.Length);
             return "#" + gps + "\n" + filler + "\n" + general + "\n" + measure + "\n" + driver + ".*";
         }
 
@@ -371,7 +379,7 @@ namespace TrackerStandIn
             string pos = Position(out flags);
             string body = "A14" + imei.Substring(0, 15) + now.ToString("ddMMyyHHmmss", CultureInfo.InvariantCulture)
                 + pos.Substring(0, 17) + Hex(flags, 1) + Hex(random.Next(0, 60), 2) + Hex(random.Next(0, 180), 2)
-                + Hex(0, 2) + "00" + Hex((out1 ? 1 : 0) | (out2 ? 2 : 0) | 0x10 | 0x40, 2) + "00"
+                + Hex(0, 2) + "00" + Hex(Outputs() | 0x10 | 0x40, 2) + "00"
                 + Hex(0x01 | 0x02, 2) + Hex(distance, 8) + Hex(random.Next(0, 256), 2) + "00"
                 + (cardName != "" ? "01" + cardTag.Substring(0, 10) : "00" + new string('0', 10)) + Hex(0, 4) + Hex(30, 4) + Hex(openDoorCount, 4)
                 + "0000" + Hex(5, 4) + Hex(overSpeedCount, 2) + Hex(random.Next(0, 256), 2) + Hex(MemoryGood, 2);

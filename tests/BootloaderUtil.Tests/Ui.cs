@@ -78,10 +78,10 @@ namespace BootloaderUtil.Tests
             {
                 if (open == Form || !open.Visible)
                     continue;
-                Dialogs.Add(open.GetType().Name + ": " + string.Join(" ", Texts(open)));
+                Dialogs.Add(open.GetType().Name + ": " + string.Join(" ", new[] { open }.Concat(Inside(open)).Select(Text)));
                 // A file dialog takes the FileName set before it opened when its Open or Save
                 // button is pressed.
-                Button accept = Buttons(open).FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
+                Button accept = Inside(open).OfType<Button>().FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
                 if (accept != null && open.GetType().Name == "DialogForm")
                     accept.PerformClick();
                 else
@@ -89,38 +89,27 @@ namespace BootloaderUtil.Tests
             }
         }
 
-        static IEnumerable<Button> Buttons(Control c)
+        static IEnumerable<Control> Inside(Control c)
         {
             foreach (Control child in c.Controls)
             {
-                if (child is Button b)
-                    yield return b;
-                foreach (Button inner in Buttons(child))
+                yield return child;
+                foreach (Control inner in Inside(child))
                     yield return inner;
             }
         }
 
-        static IEnumerable<string> Texts(Control c)
+        static string Text(Control c)
         {
-            yield return c.Text;
             // Mono's message box draws its text from a field instead of a label.
             FieldInfo message = c.GetType().GetField("msgbox_text", All);
-            if (message != null)
-                yield return (string)message.GetValue(c);
-            foreach (Control child in c.Controls)
-                foreach (string t in Texts(child))
-                    yield return t;
+            return message == null ? c.Text : c.Text + " " + message.GetValue(c);
         }
 
         /// <summary>Pumps the message loop, timers included, for the given time.</summary>
         public void Pump(int ms)
         {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
+            PumpUntil(() => false, ms);
         }
 
         /// <summary>Pumps until the condition holds or the time runs out.</summary>
@@ -164,7 +153,7 @@ namespace BootloaderUtil.Tests
         /// <summary>Clicks a control or toolbar item of the form, through its own Click event.</summary>
         public void Click(string field)
         {
-            object target = typeof(fMain).GetField(field, All).GetValue(Form);
+            object target = Get<object>(field);
             if (target is ToolStripItem item)
                 item.PerformClick();
             else
