@@ -26,5 +26,5 @@ LAUNCHER=stubs/Launcher/bin/Debug/net48/Launcher.exe
 if [ -n "${DISPLAY:-}" ]; then
     mono "$LAUNCHER"
 else
-    xvfb-run -a -s "-screen 0 1920x1080x24" mono "$LAUNCHER"
+    xvfb-run -a -s "-screen 0 1920x1080x24 -noreset" mono "$LAUNCHER"
 fi

@@ -5,4 +5,4 @@ set -euo pipefail
 cd "$(dirname "$0")"
 mkdir -p stubs/serial/bin
 gcc -shared -fPIC -O2 -o stubs/serial/bin/ptyshim.so stubs/serial/ptyshim.c -ldl
-LD_PRELOAD=$PWD/stubs/serial/bin/ptyshim.so xvfb-run -a -s "-screen 0 1920x1080x24" dotnet test BootloaderUtil.sln "$@"
+LD_PRELOAD=$PWD/stubs/serial/bin/ptyshim.so xvfb-run -a -s "-screen 0 1920x1080x24 -noreset" dotnet test BootloaderUtil.sln "$@"

@@ -65,10 +65,10 @@ namespace BootloaderUtil.Tests
                     Assert.DoesNotContain("\n123456789012345", screen.Text);
 
                     ui.Get<CheckBox>("chkIMEI").Checked = true;
-                    line.FarPort.Write("#A24,543210987654321,OK.*#A24,999,OK.*");
+                    line.FarPort.Write("#A24,543210987654321,OK.*#A24,XYZ,OK.*");
                     Assert.True(ui.PumpUntil(() => screen.Text.Contains("\n543210987654321")));
                     ui.Pump(300);
-                    Assert.DoesNotContain("999", screen.Text);
+                    Assert.DoesNotContain("XYZ", screen.Text);
                 });
         }
     }

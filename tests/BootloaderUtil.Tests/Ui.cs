@@ -32,16 +32,24 @@ namespace BootloaderUtil.Tests
             if (uiContext == null)
             {
                 var ready = new ManualResetEvent(false);
+                Exception failed = null;
                 var thread = new Thread(() =>
                 {
-                    new Control().CreateControl();
-                    uiContext = SynchronizationContext.Current;
+                    try
+                    {
+                        new Control().CreateControl();
+                        uiContext = SynchronizationContext.Current;
+                    }
+                    catch (Exception ex) { failed = ex; }
                     ready.Set();
-                    Application.Run();
+                    if (failed == null)
+                        Application.Run();
                 }) { IsBackground = true };
                 thread.SetApartmentState(ApartmentState.STA);
                 thread.Start();
                 ready.WaitOne();
+                if (failed != null)
+                    throw new Exception("the UI thread did not start: " + failed, failed);
             }
             Exception error = null;
             var done = new ManualResetEvent(false);
