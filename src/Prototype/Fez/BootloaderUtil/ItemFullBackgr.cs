@@ -15,10 +15,6 @@ namespace Prototype.Fez.BootloaderUtil
 	public class Commands
 	{
 	/// <summary>
-	/// Indexed by QuickCommand, so entries 0 to 41 must keep the enum's order, e.g. CHK_FIRMWARE =
-	/// 6 gives "#R91.*". The last three entries have no enum member.
-	/// </summary>
-	/// <summary>
 	/// Response codes, the two digits after "#R" or "#W" that Read_CMD and Write_CMD send for the
 	/// same field.
 	/// </summary>
@@ -39,6 +35,10 @@ namespace Prototype.Fez.BootloaderUtil
 	public const string RS232_1 = "49";
 	public const string RFIDDRIVERINFO = "67";
 
+	/// <summary>
+	/// Indexed by QuickCommand, so entries 0 to 41 must keep the enum's order, e.g. CHK_FIRMWARE =
+	/// 6 gives "#R91.*". The last three entries have no enum member.
+	/// </summary>
 	public string [] QUICK_CMD = new string []
 	{// Ten ham truy van
 		 	"#W00.*", "#W01.*", "#W02.*", "#W03.*", "#W04.*", 
