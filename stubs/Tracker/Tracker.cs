@@ -267,8 +267,11 @@ namespace TrackerStandIn
         void Disk(string option)
         {
             if (option == "dirdisk")
-                Reply("21", "dirdisk " + string.Join(" ", new DirectoryInfo(diskFolder).GetFiles().OrderBy(f => f.Name)
-                    .Select(f => f.Name + ":" + f.Length)) + " total:" + Directory.GetFiles(diskFolder).Length);
+            {
+                FileInfo[] files = new DirectoryInfo(diskFolder).GetFiles();
+                Reply("21", "dirdisk " + string.Join(" ", files.OrderBy(f => f.Name).Select(f => f.Name + ":" + f.Length))
+                    + " total:" + files.Length);
+            }
             else if (option == "formatdisk")
             {
                 foreach (string file in Directory.GetFiles(diskFolder))
