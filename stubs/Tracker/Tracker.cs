@@ -1,7 +1,8 @@
 // Stand-in for the GPS tracker on the far end of the serial line, which can't be had here. It
 // answers the text commands that the configuration tool sends, from its own state: parameter reads
-// and writes, the Check IO status frame (new and old layout), outputs, IMEI, the driver card, the
-// disk and a firmware upload received with the project's own XModem.XModemReceive.
+// and writes, the Check IO status frames (new and old layout, sent about once a second while the live
+// view is on), outputs, IMEI, the driver card, the disk and a firmware upload received with the
+// project's own XModem.XModemReceive.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -29,6 +30,8 @@ namespace TrackerStandIn
         string cardName = "", cardLicence = "";
         string nameToWrite, licenceToWrite;
         bool oldLayout;
+        bool viewing;
+        DateTime nextFrame;
         bool out1, out2;
         string gpsBaud = "9600";
         int openDoorCount, overSpeedCount;
@@ -107,12 +110,18 @@ namespace TrackerStandIn
             thread?.Join(2000);
         }
 
+        /// <summary>
+        /// Reads and answers commands, and sends the next status frame when it is due. The one
+        /// thread is the port's only writer, so a frame never lands inside another answer.
+        /// </summary>
         void Run()
         {
             while (running)
             {
                 try
                 {
+                    if (viewing && DateTime.Now >= nextFrame)
+                        Frame();
                     if (port.BytesToRead == 0)
                     {
                         Thread.Sleep(10);
@@ -174,7 +183,14 @@ namespace TrackerStandIn
             else if (command == "#R24.*")
                 Reply("24", imei);
             else if (command == "#R14 viewpackage -t.*")
-                Send(oldLayout ? OldFrame() : NewFrame());
+            {
+                // The same command switches the live view on and off.
+                viewing = !viewing;
+                if (viewing)
+                    Frame();
+                else
+                    Reply("14", "viewpackage stopped");
+            }
             else if ((m = Regex.Match(command, @"^#W10 ([01])\.\*$")).Success)
             {
                 oldLayout = m.Groups[1].Value == "0";
@@ -311,6 +327,13 @@ namespace TrackerStandIn
             }
             File.WriteAllBytes(Path.Combine(diskFolder, name), data);
             Log?.Invoke("stored " + name + " (" + data.Length + " bytes)");
+        }
+
+        /// <summary>Sends the status frame in the chosen layout, built from the current state.</summary>
+        void Frame()
+        {
+            Send(oldLayout ? OldFrame() : NewFrame());
+            nextFrame = DateTime.Now.AddSeconds(1);
         }
 
         int Signal()

@@ -58,6 +58,8 @@ namespace BootloaderUtil.Tests
                     ui.Click("tsCheckIO");
                     line.WaitFor(ui, 1);
                     Assert.True(ui.PumpUntil(() => ui.Get<bool>("CheckIO_Flag")));
+                    // The test plays the tracker from here, so no further status frame comes.
+                    line.Tracker.Stop();
                     line.FarPort.Write("#A24,123456789012345,OK.*");
                     Assert.True(ui.PumpUntil(() => !ui.Get<bool>("CheckIO_Flag")));
                     Assert.Equal("Check IO", ui.Get<ToolStripButton>("tsCheckIO").Text);

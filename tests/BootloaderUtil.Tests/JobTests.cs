@@ -330,8 +330,18 @@ namespace BootloaderUtil.Tests
                     Assert.Matches(@"^\(\d+/31\)$", ui.Get<Label>("lblGSM").Text);
                     bool blink = ui.Get<bool>("Toggle_CheckIO");
                     Assert.True(ui.PumpUntil(() => ui.Get<bool>("Toggle_CheckIO") != blink, 2000));
-                    Assert.Equal(2, ui.Get<DevComponents.DotNetBar.SuperTabControl>("superTabControl1").SelectedTabIndex);
+                    var tabs = ui.Get<DevComponents.DotNetBar.SuperTabControl>("superTabControl1");
+                    Assert.Equal(2, tabs.SelectedTabIndex);
                     Assert.True(ui.Get<Control>("superTabControlPanel1").Visible);
+
+                    ui.Click("tsCheckIO");
+                    Assert.Equal("#R14 viewpackage -t.*", line.WaitFor(ui, 2)[1]);
+                    Assert.True(ui.PumpUntil(() => !ui.Get<bool>("CheckIO_Flag")));
+                    Assert.Equal("Check IO", ui.Get<ToolStripButton>("tsCheckIO").Text);
+                    tabs.SelectedTabIndex = 0;
+                    ui.Pump(2500);
+                    Assert.Equal(0, tabs.SelectedTabIndex);
+                    Assert.False(ui.Get<bool>("CheckIO_Flag"));
                 });
         }
 
@@ -342,14 +352,14 @@ namespace BootloaderUtil.Tests
                 Ui.Run(ui =>
                 {
                     line.Connect(ui);
-                    ui.Click("pbOUT1");
-                    line.WaitFor(ui, 1);
                     ui.Click("tsCheckIO");
-                    line.WaitFor(ui, 2);
-                    Assert.True(ui.PumpUntil(() => ui.Get<bool>("flag_OUT_1")));
+                    Assert.True(ui.PumpUntil(() => ui.Get<bool>("CheckIO_Flag")));
                     ui.Click("pbOUT1");
+                    Assert.True(ui.PumpUntil(() => ui.Get<bool>("flag_OUT_1"), 2500));
+                    ui.Click("pbOUT1");
+                    Assert.True(ui.PumpUntil(() => !ui.Get<bool>("flag_OUT_1"), 2500));
                     ui.Click("pbOUT2");
-                    Assert.Equal(new[] { "#W52 1X.*", "#R14 viewpackage -t.*", "#W52 0X.*", "#W52 X1.*" }, line.WaitFor(ui, 4));
+                    Assert.Equal(new[] { "#R14 viewpackage -t.*", "#W52 1X.*", "#W52 0X.*", "#W52 X1.*" }, line.WaitFor(ui, 4));
                 });
         }
 
