@@ -50,8 +50,8 @@ namespace XModem
                         xbuff[i + 1] = (byte)port.ReadByte();
 
                     // Accepts the block only if the number matches its ones' complement and the
-                    // expected sequence, and the check over the data passes; otherwise NAK asks
-                    // for a resend.
+                    // expected sequence, and the check over the data passes; a good repeat of the
+                    // block before is ACKed, anything else NAKed for a resend.
                     if ((xbuff[1] == (byte)~xbuff[2]) && (xbuff[1] == received)
                             && check(useCRC, xbuff, 3, bufsz))
                     {
@@ -68,6 +68,13 @@ namespace XModem
                         if (received >= 256)
                             received = 0;
                     }
+                    else if ((xbuff[1] == (byte)~xbuff[2]) && (xbuff[1] == (byte)(received - 1))
+                            && check(useCRC, xbuff, 3, bufsz))
+                    {
+                        // The sender missed the ACK of the block already kept and sent it again:
+                        // ACK it without keeping it twice.
+                        writeByte(ACK);
+                    }
                     else
                     {
                         writeByte(NAK);
@@ -77,10 +84,9 @@ namespace XModem
                 {
                     // Strip off *all* padding CTRLZ's
                     NumberOfCTRLZ = 0;
-                    // Counts CTRLZ bytes backwards from the end of xbuff, which holds the last
-                    // accepted packet; for a 128-byte block this also reads stale bytes left in
-                    // the buffer from earlier larger packets.
-                    for (int i = xbuff.Length; (i - 1 - 3 >= 3) && (xbuff[i - 1 - 3] == CTRLZ); i--)
+                    // Counts CTRLZ bytes backwards from the last data byte of the last accepted
+                    // packet, xbuff[bufsz + 2], whichever block size it had.
+                    for (int i = bufsz + 6; (i - 1 - 3 >= 3) && (xbuff[i - 1 - 3] == CTRLZ); i--)
                     {
                         NumberOfCTRLZ++;
                     }

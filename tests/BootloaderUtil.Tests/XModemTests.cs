@@ -6,7 +6,7 @@ using Xunit;
 
 namespace BootloaderUtil.Tests
 {
-    /// <summary>XModem on both ends of a pty pair: check modes, a resent block, cancel.</summary>
+    /// <summary>XModem on both ends of a pty pair: check modes, resent blocks, 128-byte blocks, cancel.</summary>
     public class XModemTests
     {
         static SerialPort Open(string path)
@@ -74,6 +74,46 @@ namespace BootloaderUtil.Tests
                 Assert.Equal(0x06, near.ReadByte());
                 near.Write(new byte[] { 0x04 }, 0, 1);
                 Assert.Equal(0x06, near.ReadByte());
+                receiver.Join();
+                Assert.Equal(data, received);
+            }
+        }
+
+        [Fact]
+        public void ABlockResentAfterALostAckIsAckedAndKeptOnce()
+        {
+            byte[] data = { 9, 8, 7 };
+            using (var line = new Line(tracker: false))
+            using (var near = Open(line.Near))
+            {
+                line.FarPort.ReadTimeout = 3000;
+                byte[] received = null;
+                var receiver = new Thread(() => received = new XModem.XModem(line.FarPort, null).XModemReceive(true));
+                receiver.Start();
+                Assert.Equal('C', near.ReadByte());
+                near.Write(Block(1, data, true), 0, 1029);
+                Assert.Equal(0x06, near.ReadByte());
+                near.Write(Block(1, data, true), 0, 1029);
+                Assert.Equal(0x06, near.ReadByte());
+                near.Write(new byte[] { 0x04 }, 0, 1);
+                Assert.Equal(0x06, near.ReadByte());
+                receiver.Join();
+                Assert.Equal(data, received);
+            }
+        }
+
+        [Fact]
+        public void A128ByteBlockFileArrivesWithoutItsPadding()
+        {
+            var data = Enumerable.Range(1, 200).Select(i => (byte)i).ToArray();
+            using (var line = new Line(tracker: false))
+            using (var near = Open(line.Near))
+            {
+                line.FarPort.ReadTimeout = 3000;
+                byte[] received = null;
+                var receiver = new Thread(() => received = new XModem.XModem(line.FarPort, null).XModemReceive(true));
+                receiver.Start();
+                Assert.Equal(256, new XModem.XModem(near, null).XmodemTransmit(data, data.Length, false));
                 receiver.Join();
                 Assert.Equal(data, received);
             }
