@@ -384,7 +384,7 @@ namespace TrackerStandIn
             int flags;
             string gps = "A14" + imei.Substring(6, 9) + now.ToString("ddMMyyHHmmss", CultureInfo.InvariantCulture)
                 + Position(out flags) + Hex(flags, 2) + random.Next(4, 13).ToString("D2") + "00"
-                + Hex(random.Next(0, 90), 2) + Hex(distance, 6);
+                + Hex(random.Next(0, 90), 2) + Hex(random.Next(0, 180), 2) + Hex(distance, 8);
             string head = "A14" + imei.Substring(0, 15) + now.ToString("HHmmss", CultureInfo.InvariantCulture);
             string general = head + Hex(random.Next(120, 130), 2) + Hex(12, 2) + Hex(openDoorCount, 4) + Hex(overSpeedCount, 4)
                 + Hex(Inputs(), 2) + Hex(Outputs(), 2) + "00" + Hex(MemoryGood, 2)

@@ -49,6 +49,35 @@ namespace BootloaderUtil.Tests
         }
 
         [Fact]
+        public void HemisphereDirectionOdometerAndDrivingTimeAreReadFromTheirOwnFields()
+        {
+            using (var line = new Line(tracker: false))
+                Ui.Run(ui =>
+                {
+                    line.Connect(ui);
+                    // New layout, GPS line: flags 05 (east, south), speed 3C, direction 2D, odometer 10000000.
+                    string gps = "A14" + "123456789" + "151226101500" + "21012345" + "1055112345" + "05" + "08" + "00" + "3C" + "2D" + "10000000";
+                    string lines = "\n" + new string('0', 46) + "\n" + new string('0', 64) + "\n" + new string('0', 52) + ".*";
+                    line.FarPort.Write("#" + gps + "\n" + new string('0', 352 - 2 - gps.Length - lines.Length) + lines);
+                    Assert.True(ui.PumpUntil(() => ui.Get<RadioButton>("radioNew").Checked && ui.Get<Label>("lblSpeed").Text == "60 km/h"));
+                    Assert.Equal("90", ui.Get<Label>("lblDirection").Text);
+                    Assert.Equal("16 m", ui.Get<Label>("lblDistance").Text);
+                    Assert.EndsWith("' S", ui.Get<Label>("lblLatitude").Text);
+                    Assert.EndsWith("' E", ui.Get<Label>("lblLongitude").Text);
+
+                    // Old layout: flag nibble 5 (east, south), continuous driving 001E, door openings 0003.
+                    char[] body = new string('0', 118).ToCharArray();
+                    ("A14".PadRight(18, '0') + "151226101500" + "21012345" + "105512345" + "5").CopyTo(0, body, 0, 48);
+                    "001E0003".CopyTo(0, body, 90, 8);
+                    line.FarPort.Write("#" + new string(body) + "\r.*");
+                    Assert.True(ui.PumpUntil(() => ui.Get<RadioButton>("radioOld").Checked && ui.Get<Label>("lblOpenDoor").Text == "3"));
+                    Assert.Equal("30 minutes", ui.Get<Label>("lblLXLT").Text);
+                    Assert.EndsWith("' S", ui.Get<Label>("lblLatitude").Text);
+                    Assert.EndsWith("' E", ui.Get<Label>("lblLongitude").Text);
+                });
+        }
+
+        [Fact]
         public void AShortFrameListsTheImeiOnlyWhenKeepImeiIsOnAndOtherwiseEndsTheCheck()
         {
             using (var line = new Line())

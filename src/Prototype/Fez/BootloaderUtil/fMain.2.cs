@@ -425,7 +425,7 @@ namespace Prototype.Fez.BootloaderUtil
                 if (temp > 3)
                 {
                     lblLongitude.Text += " E";
-                    temp -= 3;
+                    temp -= 4;
                 }
                 else
                     lblLongitude.Text += " W";
@@ -523,7 +523,7 @@ namespace Prototype.Fez.BootloaderUtil
                 }
                 else
                 {
-                    if (temp2 == 1)
+                    if (temp2 != 0)
                         pbGPS.Image = imglistStatus.Images[1];
                 }
                 temp1 = temp & 0x40;
@@ -566,7 +566,6 @@ namespace Prototype.Fez.BootloaderUtil
                 temp = int.Parse(Package.Substring(90, 4), System.Globalization.NumberStyles.HexNumber);
                 lblLXLT.Text = temp.ToString() + " minutes";
                 temp = int.Parse(Package.Substring(94, 4), System.Globalization.NumberStyles.HexNumber);
-                lblLXLT.Text = temp.ToString();
                 lblOpenDoor.Text = temp.ToString();
                 temp = int.Parse(Package.Substring(102, 4), System.Globalization.NumberStyles.HexNumber);
                 lblLXTN.Text = temp.ToString() + " minutes";
@@ -617,12 +616,14 @@ namespace Prototype.Fez.BootloaderUtil
             lblLatitude.Text = Package.Substring(24, 2) + " " + Package.Substring(26, 2) + "." + Package.Substring(28, 4) + "'";
             lblLongitude.Text = Package.Substring(32, 3) + " " + Package.Substring(35, 2) + "." + Package.Substring(37, 5) + "'";
             lblSatellite.Text = Package.Substring(44, 2);
+            // Speed, direction and odometer follow each other, as speed and direction do in the
+            // old frame.
             GPS = int.Parse(Package.Substring(48, 2), System.Globalization.NumberStyles.HexNumber);
             lblSpeed.Text = GPS.ToString() + " km/h";
             // Convert_StringToInt reads byte pairs with the first pair lowest. For example,
             // "01020304" gives 1 + 2*16 + 3*256 + 4*4096 = 17185.
-            lblDistance.Text = Convert_StringToInt(Package.Substring(48, 8)) + " m";   // Odometer
-            GPS = int.Parse(Package.Substring(48, 2), System.Globalization.NumberStyles.HexNumber);
+            lblDistance.Text = Convert_StringToInt(Package.Substring(52, 8)) + " m";   // Odometer
+            GPS = int.Parse(Package.Substring(50, 2), System.Globalization.NumberStyles.HexNumber);
             lblDirection.Text = (GPS * 2).ToString();
             // The offset-42 byte uses the same flag packing as the old format. A value of 8 or
             // more chooses status image 0.
@@ -637,7 +638,7 @@ namespace Prototype.Fez.BootloaderUtil
             if (GPS > 3)
             {
                 lblLongitude.Text += " E";
-                GPS -= 3;
+                GPS -= 4;
             }
             else
                 lblLongitude.Text += " W";
