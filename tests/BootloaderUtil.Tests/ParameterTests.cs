@@ -130,11 +130,11 @@ namespace BootloaderUtil.Tests
                     ui.Get<OpenFileDialog>("fdOpenXML").FileName = file;
                     ui.Click("btnOpenFile");
                     Assert.Contains(ui.Dialogs, d => d.Contains("Load Parameters successfully !"));
-                    // The file holds no dates and no capture events.
+                    // The dates are not read back from the file.
                     foreach (var pair in Texts.Where(p => !p.Key.Contains("Install") && !p.Key.Contains("Edit")))
                         Assert.Equal(pair.Value, ui.Get<TextBox>(pair.Key).Text);
-                    Assert.All(Checks.Take(3).Concat(Checks.Skip(5)), n => Assert.True(ui.Get<CheckBox>(n).Checked, n));
-                    Assert.All(Unchecks.Take(2), n => Assert.False(ui.Get<CheckBox>(n).Checked, n));
+                    Assert.All(Checks, n => Assert.True(ui.Get<CheckBox>(n).Checked, n));
+                    Assert.All(Unchecks, n => Assert.False(ui.Get<CheckBox>(n).Checked, n));
                     Assert.Equal("2400", ui.Get<TextBox>("txtRS232_2").Text);
                     Assert.True(ui.Get<RadioButton>("radioBen").Checked);
                     Assert.True(ui.Get<RadioButton>("radioHigh").Checked);

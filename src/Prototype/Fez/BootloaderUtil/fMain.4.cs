@@ -776,6 +776,11 @@ namespace Prototype.Fez.BootloaderUtil
             bool flagOpenDoor = chkOpenDoor.Checked;
             bool flagCloseDoor = chkCloseDoor.Checked;
             bool flagDistance = chkDistance.Checked;
+            createNode("SOS", flagSOS ? "1" : "0", XMLwriter);
+            createNode("Stop", flagStop ? "1" : "0", XMLwriter);
+            createNode("OpenDoor", flagOpenDoor ? "1" : "0", XMLwriter);
+            createNode("CloseDoor", flagCloseDoor ? "1" : "0", XMLwriter);
+            createNode("Distance", flagDistance ? "1" : "0", XMLwriter);
             createNode("Camera_Distance", txtCAMDistance.Text, XMLwriter);
             createNode("Camera_Delay", txtCAMDelay.Text, XMLwriter);
             XMLwriter.WriteEndElement();

@@ -30,7 +30,8 @@ namespace Prototype.Fez.BootloaderUtil
                     // Each start element's text is read into tag first, and the switch then uses
                     // that value. ReadString moves the reader past the element's text; on a section
                     // element it stops at the section's first child, so that child's case reads its
-                    // own text with ReadString.
+                    // own text with ReadString. The reader is closed when the loop ends or throws.
+                    using (reader)
                     while (reader.Read())
                     {
                         if (reader.IsStartElement())
@@ -121,6 +122,26 @@ namespace Prototype.Fez.BootloaderUtil
                                     break;
                                 case "Camera_Cycle":
                                     txtCAMCycle.Text = tag; break;
+                                case "SOS":
+                                    if (tag == "1") chkSOS.Checked = true;
+                                    else chkSOS.Checked = false;
+                                    break;
+                                case "Stop":
+                                    if (tag == "1") chkStop.Checked = true;
+                                    else chkStop.Checked = false;
+                                    break;
+                                case "OpenDoor":
+                                    if (tag == "1") chkOpenDoor.Checked = true;
+                                    else chkOpenDoor.Checked = false;
+                                    break;
+                                case "CloseDoor":
+                                    if (tag == "1") chkCloseDoor.Checked = true;
+                                    else chkCloseDoor.Checked = false;
+                                    break;
+                                case "Distance":
+                                    if (tag == "1") chkDistance.Checked = true;
+                                    else chkDistance.Checked = false;
+                                    break;
                                 case "Camera_Distance":
                                     txtCAMDistance.Text = tag; break;
                                 case "Camera_Delay":
