@@ -195,6 +195,7 @@ namespace BootloaderUtil.Tests
                     ui.Click("btnSetDefault");
                     ui.Get<TextBox>("txtVehiclePlate").Text = "29A12345";
                     ui.Get<TextBox>("txtInstallYear").Text = "2024";
+                    ui.Get<TextBox>("txtEditYear").Text = DateTime.Now.ToString("yy");
                     ui.Answers.Enqueue(DialogResult.Yes);
                     Key(ui, Keys.Alt | Keys.D);
                     Assert.True(ui.PumpUntil(() => ui.Dialogs.Count == 2));

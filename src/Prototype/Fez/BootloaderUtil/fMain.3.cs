@@ -853,10 +853,9 @@ namespace Prototype.Fez.BootloaderUtil
                         }
                         break;
                     case 1:
-                        // Days and months are zero-padded to two digits, and the year keeps only
-                        // its last two characters. "2017" becomes "17". A year shorter than four
-                        // characters throws here, and this method does not catch it.
-                        BasicCommand_Content += txtInstallDay.Text.PadLeft(2,'0') + "/" + txtInstallMonth.Text.PadLeft(2, '0') + "/" + txtInstallYear.Text.Substring(2, 2) + "," + txtEditDay.Text.PadLeft(2, '0') + "/" + txtEditMonth.Text.PadLeft(2, '0') + "/" + txtEditYear.Text.Substring(2, 2);
+                        // Days and months are zero-padded to two digits, and the year, padded to
+                        // four, keeps only its last two characters. "2017" and "17" become "17".
+                        BasicCommand_Content += txtInstallDay.Text.PadLeft(2,'0') + "/" + txtInstallMonth.Text.PadLeft(2, '0') + "/" + txtInstallYear.Text.PadLeft(4, '0').Substring(2, 2) + "," + txtEditDay.Text.PadLeft(2, '0') + "/" + txtEditMonth.Text.PadLeft(2, '0') + "/" + txtEditYear.Text.PadLeft(4, '0').Substring(2, 2);
                         break;
                     case 2:
                         BasicCommand_Content += txtIPbackup.Text + "," + txtPORTbackup.Text;
