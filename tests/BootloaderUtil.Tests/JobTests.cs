@@ -164,6 +164,26 @@ namespace BootloaderUtil.Tests
         }
 
         [Fact]
+        public void AnUploadWhoseFileCannotBeReadIsReportedAndTheTerminalGoesOn()
+        {
+            using (var line = new Line(tracker: false))
+                Ui.Run(ui =>
+                {
+                    line.Connect(ui);
+                    string file = Path.Combine(line.Folder, "fw.bin");
+                    File.WriteAllBytes(file, new byte[10]);
+                    ui.Get<OpenFileDialog>("fdOpenFile").FileName = file;
+                    ui.Click("btnSendFile");
+                    Assert.Contains("#W21 write:FW.BIN.*", line.ReadFar(ui, ".*"));
+                    File.Delete(file);
+                    line.FarPort.Write("\nC");
+                    Assert.True(ui.PumpUntil(() => ui.Dialogs.Any(d => d.Contains("Có lỗi trong quá trình truyền file !"))));
+                    line.FarPort.Write("#A36,123456789012345,OK.*");
+                    Assert.True(ui.PumpUntil(() => ui.Get<RichTextBox>("Screen2").Text.Contains("#A36,123456789012345,OK.*")));
+                });
+        }
+
+        [Fact]
         public void ReadAllFillsTheParameterTab()
         {
             using (var line = new Line())

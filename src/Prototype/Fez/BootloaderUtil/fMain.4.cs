@@ -85,7 +85,7 @@ namespace Prototype.Fez.BootloaderUtil
         /// <summary>
         /// Sends the whole file with XModem over MySerialPort and reports progress through
         /// SendProgressHandler. A short transfer is reported together with the byte counts. Any
-        /// exception is caught without a message.
+        /// exception, such as a file that can't be read, ends the transfer with an error message.
         /// </summary>
         private void TransmitXmodems(string filename)
         {
@@ -125,6 +125,8 @@ namespace Prototype.Fez.BootloaderUtil
             }
             catch (System.Exception)
             {
+                USE_Xmodem = false;
+                System.Windows.Forms.MessageBox.Show("Có lỗi trong quá trình truyền file !", "Thông báo", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             }
         }
 
