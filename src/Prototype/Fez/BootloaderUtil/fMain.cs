@@ -601,7 +601,15 @@ namespace Prototype.Fez.BootloaderUtil
             {
                 if (MySerialPort.IsOpen)
                 {
-                    MySerialPort.Close();
+                    // Closing a port whose device was unplugged can throw; the connection is
+                    // reset below all the same.
+                    try
+                    {
+                        MySerialPort.Close();
+                    }
+                    catch (Exception)
+                    {
+                    }
                 }
                 Status_Connect = false;
                 btnConnectionStatus.Image = imglistConnection.Images[0];
