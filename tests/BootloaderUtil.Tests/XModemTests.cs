@@ -39,25 +39,27 @@ namespace BootloaderUtil.Tests
             Assert.Equal(0x31C3, XModem.CRC16.CRC16_ccitt(text, 1, 9));
         }
 
-        [Fact]
-        public void AReceiverAskingForChecksumsGetsTheFileWithChecksums()
+        [Theory]
+        [InlineData(false, true, 1500, 2048)]
+        [InlineData(true, false, 200, 256)]
+        public void AFileArrivesWholeWithChecksumsAnd1KBlocksOrCrcAnd128ByteBlocks(bool useCRC, bool use1K, int length, int sent)
         {
-            var data = Enumerable.Range(0, 1500).Select(i => (byte)(i * 7)).ToArray();
+            var data = Enumerable.Range(0, length).Select(i => (byte)(i * 7)).ToArray();
             using (var line = new Line(tracker: false))
             using (var near = Open(line.Near))
             {
                 line.FarPort.ReadTimeout = 3000;
                 byte[] received = null;
-                var receiver = new Thread(() => received = new XModem.XModem(line.FarPort, null).XModemReceive(false));
+                var receiver = new Thread(() => received = new XModem.XModem(line.FarPort, null).XModemReceive(useCRC));
                 receiver.Start();
-                Assert.Equal(2048, new XModem.XModem(near, null).XmodemTransmit(data, data.Length, true));
+                Assert.Equal(sent, new XModem.XModem(near, null).XmodemTransmit(data, data.Length, use1K));
                 receiver.Join();
                 Assert.Equal(data, received);
             }
         }
 
         [Fact]
-        public void ABlockWithABadCrcIsRefusedAndTakenWhenResent()
+        public void AResentBlockIsRefusedWithABadCrcAndKeptOnceWhenItsAckWasLost()
         {
             byte[] data = { 1, 2, 3, 4, 5 };
             using (var line = new Line(tracker: false))
@@ -72,48 +74,11 @@ namespace BootloaderUtil.Tests
                 Assert.Equal(0x15, near.ReadByte());
                 near.Write(Block(1, data, true), 0, 1029);
                 Assert.Equal(0x06, near.ReadByte());
-                near.Write(new byte[] { 0x04 }, 0, 1);
-                Assert.Equal(0x06, near.ReadByte());
-                receiver.Join();
-                Assert.Equal(data, received);
-            }
-        }
-
-        [Fact]
-        public void ABlockResentAfterALostAckIsAckedAndKeptOnce()
-        {
-            byte[] data = { 9, 8, 7 };
-            using (var line = new Line(tracker: false))
-            using (var near = Open(line.Near))
-            {
-                line.FarPort.ReadTimeout = 3000;
-                byte[] received = null;
-                var receiver = new Thread(() => received = new XModem.XModem(line.FarPort, null).XModemReceive(true));
-                receiver.Start();
-                Assert.Equal('C', near.ReadByte());
-                near.Write(Block(1, data, true), 0, 1029);
-                Assert.Equal(0x06, near.ReadByte());
+                // The ACK is taken as lost and the block comes again: ACKed, not kept twice.
                 near.Write(Block(1, data, true), 0, 1029);
                 Assert.Equal(0x06, near.ReadByte());
                 near.Write(new byte[] { 0x04 }, 0, 1);
                 Assert.Equal(0x06, near.ReadByte());
-                receiver.Join();
-                Assert.Equal(data, received);
-            }
-        }
-
-        [Fact]
-        public void A128ByteBlockFileArrivesWithoutItsPadding()
-        {
-            var data = Enumerable.Range(1, 200).Select(i => (byte)i).ToArray();
-            using (var line = new Line(tracker: false))
-            using (var near = Open(line.Near))
-            {
-                line.FarPort.ReadTimeout = 3000;
-                byte[] received = null;
-                var receiver = new Thread(() => received = new XModem.XModem(line.FarPort, null).XModemReceive(true));
-                receiver.Start();
-                Assert.Equal(256, new XModem.XModem(near, null).XmodemTransmit(data, data.Length, false));
                 receiver.Join();
                 Assert.Equal(data, received);
             }
