@@ -158,6 +158,8 @@ namespace XModem
         public int XmodemTransmit(byte[] src, int srcsz, bool use1K)
         {
             retry = 0;
+            len = 0;
+            packetno = 1;
             for (; ; )
             {
                 // The receiver picks the mode: 'C' selects CRC-16 and NAK selects the additive
@@ -350,7 +352,7 @@ namespace XModem
         byte[] xbuff = new byte[1030]; /* 1024 for XModem 1k + 3 head chars + 2 crc + nul */
         int crc = -1;
         /// <summary>
-        /// Block numbers start at 1 and these fields persist across calls on the same instance.
+        /// Block numbers start at 1; XmodemTransmit sets packetno and len back at each call.
         /// </summary>
         byte packetno = 1;
         int bufsz;

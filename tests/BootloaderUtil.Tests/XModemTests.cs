@@ -49,12 +49,17 @@ namespace BootloaderUtil.Tests
             using (var near = Open(line.Near))
             {
                 line.FarPort.ReadTimeout = 3000;
-                byte[] received = null;
-                var receiver = new Thread(() => received = new XModem.XModem(line.FarPort, null).XModemReceive(useCRC));
-                receiver.Start();
-                Assert.Equal(sent, new XModem.XModem(near, null).XmodemTransmit(data, data.Length, use1K));
-                receiver.Join();
-                Assert.Equal(data, received);
+                var sender = new XModem.XModem(near, null);
+                // The same sender sends the file twice; each transfer starts again from block 1.
+                for (int transfer = 0; transfer < 2; transfer++)
+                {
+                    byte[] received = null;
+                    var receiver = new Thread(() => received = new XModem.XModem(line.FarPort, null).XModemReceive(useCRC));
+                    receiver.Start();
+                    Assert.Equal(sent, sender.XmodemTransmit(data, data.Length, use1K));
+                    receiver.Join();
+                    Assert.Equal(data, received);
+                }
             }
         }
 
