@@ -157,11 +157,3 @@ namespace DevComponents.DotNetBar.Rendering
         public SuperTabPanelItemColorTable Default { get; set; }
     }
 }
-
-namespace DevComponents.DotNetBar.Schedule
-{
-    // fMain's files only import this namespace; nothing in it is used.
-    internal static class ScheduleNamespace
-    {
-    }
-}

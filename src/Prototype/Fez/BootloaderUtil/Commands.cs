@@ -1,11 +1,3 @@
-#region Using directives
-using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Schedule;
-using System.Drawing.Drawing2D;
-using System.Drawing.Design;
-using System.Windows.Forms;
-#endregion
-
 namespace Prototype.Fez.BootloaderUtil
 {
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 using System.IO.Ports;
-using System.Runtime.CompilerServices;
 using DevComponents.DotNetBar;
 
 namespace Prototype.Fez.BootloaderUtil

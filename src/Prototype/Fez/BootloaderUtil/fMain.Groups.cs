@@ -3,8 +3,6 @@ using System.IO;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Drawing;
-using systemFonts = System.Drawing.SystemFonts;
-using filecopy = System.IO.File;
 
 namespace Prototype.Fez.BootloaderUtil {
     public partial class fMain : Form {
