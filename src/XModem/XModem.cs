@@ -146,9 +146,9 @@ namespace XModem
                 for (i = 0; i < sz; ++i)
                 {
                     // Byte addition wraps modulo 256, giving the one-byte checksum.
-                    cks += (byte)buf[i + index];
+                    cks += buf[i + index];
                 }
-                if (cks == (byte)buf[sz + index])
+                if (cks == buf[sz + index])
                     return true;
             }
 

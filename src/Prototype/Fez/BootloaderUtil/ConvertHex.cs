@@ -1,11 +1,4 @@
-#region Using directives
 using System;
-using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Schedule;
-using System.Drawing.Drawing2D;
-using System.Drawing.Design;
-using System.Windows.Forms;
-#endregion
 
 namespace Prototype.Fez.BootloaderUtil
 {
@@ -15,9 +8,9 @@ namespace Prototype.Fez.BootloaderUtil
 		public string FileName;	public string Versionstr = "";
 		public int cleanconvertfile = 0;
 
-		public global::System.IO.FileStream FileSrc;
-		public global::System.IO.FileStream FileDis;
-		public global::System.IO.FileStream FileRes;
+		public System.IO.FileStream FileSrc;
+		public System.IO.FileStream FileDis;
+		public System.IO.FileStream FileRes;
 
 		/// <summary>
 		/// Reads numberofASCIIbyte hex digits, most significant first, e.g. "1A" gives 1*16 + 10 =
@@ -30,14 +23,14 @@ namespace Prototype.Fez.BootloaderUtil
 			int _Aout = 0;
 			for (int i = 0; i < numberofASCIIbyte; i++) {
 				if (_Ain[offset+i] > 0x2F && _Ain[offset+i] < 0x3A) {	// 0x30 - 0x39
-					_temp1 = (byte) ((int) _Ain[offset+i] - 0x30);
+					_temp1 = (byte) (_Ain[offset+i] - 0x30);
 				} else if (_Ain[offset+i] > 0x40 && _Ain[offset+i] < 0x47) {	// 0x41 - 0x46: A - F
-					_temp1 = (byte) ((int) _Ain[offset+i] - 0x37);
+					_temp1 = (byte) (_Ain[offset+i] - 0x37);
 				} else if (_Ain[offset+i] > 0x60 && _Ain[offset+i] < 0x67) {	// 0x61 - 0x66: a - f
-					_temp1 = (byte) ((int) _Ain[offset+i] - 0x57);
+					_temp1 = (byte) (_Ain[offset+i] - 0x57);
 				}
 				// Math.Pow returns a double, so the cast to int gives the place value 16^(n-i-1).
-				_Aout += (int) _temp1 * (int) Math.Pow(16, numberofASCIIbyte-i-1);
+				_Aout += _temp1 * (int) Math.Pow(16, numberofASCIIbyte-i-1);
 			}
 			return _Aout;
 		}
