@@ -446,14 +446,6 @@ namespace Prototype.Fez.BootloaderUtil
                 Response = Response.Remove(0, 5); //Remove start packet 3 character + 2 character status
                 // Drops the last five characters, leaving only the comma-separated payload fields.
                 Response = Response.Remove(Response.Length - 5, 5);//Remove start packet 4 character + 1 character *
-                int count = 0;
-                for (int i = 0; i < Response.Length; i++)
-                {
-                    if (Response[i] == ',')
-                    {
-                        count++;
-                    }
-                }
                 // Payload fields are read by position. If the unit returns fewer fields than a
                 // case expects, the index throws, and the catch below counts this as one error.
                 string[] DataCMD = Response.Split(',');
@@ -778,7 +770,7 @@ namespace Prototype.Fez.BootloaderUtil
                     case CMD_CODE.RS232_2:
                         // int.Parse throws on non-numeric text, and SelectedIndex throws if the
                         // value falls outside the combo box items. Both are caught below.
-                        cbRS232_2.SelectedIndex = int.Parse(DataCMD[0].ToString());
+                        cbRS232_2.SelectedIndex = int.Parse(DataCMD[0]);
                         //91:0: Optical ,1: RS232
                         txtRS232_2.Text = DataCMD[1];
                         if (response_Status == "OK")
@@ -791,7 +783,7 @@ namespace Prototype.Fez.BootloaderUtil
                         }
                         break;
                     case CMD_CODE.RS232_1:
-                        cbRS232_1.SelectedIndex = int.Parse(DataCMD[0].ToString());
+                        cbRS232_1.SelectedIndex = int.Parse(DataCMD[0]);
                         //71:0: Optical ,1: RS232
                         txtRS232_1.Text = DataCMD[1];
                         if (response_Status == "OK")
@@ -1140,10 +1132,9 @@ namespace Prototype.Fez.BootloaderUtil
         {
             if (Status_Connect)
             {
-                // Each disk button picks a fixed entry from DISK_OPTIONS: 2 for this one, 1 for
-                // quick format and 0 for format. Changing the order of that table changes what
-                // each button sends.
-                Send_DiskCommand(CMD_CODE.DISK_OPTIONS[2]);
+                // Each disk button picks its entry of DISK_OPTIONS by DiskCommand, so the table
+                // must keep that enum's order.
+                Send_DiskCommand(CMD_CODE.DISK_OPTIONS[(int)Commands.DiskCommand.DIR_DISK]);
             }
             else
             {
@@ -1159,7 +1150,7 @@ namespace Prototype.Fez.BootloaderUtil
                 System.Windows.Forms.DialogResult Quick_format = System.Windows.Forms.MessageBox.Show("Quick Format sẽ xoá tất cả dữ liệu trong thiết bị !", "Warning", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
                 if (Quick_format == DialogResult.Yes)
                 {
-                    Send_DiskCommand(CMD_CODE.DISK_OPTIONS[1]);
+                    Send_DiskCommand(CMD_CODE.DISK_OPTIONS[(int)Commands.DiskCommand.QUICK_FORMAT]);
                 }
             }
             else
@@ -1177,7 +1168,7 @@ namespace Prototype.Fez.BootloaderUtil
                 System.Windows.Forms.DialogResult ForceFormat = System.Windows.Forms.MessageBox.Show("Format sẽ xoá tất cả dữ liệu trong thiết bị !", "Warning", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
                 if (ForceFormat == DialogResult.Yes)
                 {
-                    Send_DiskCommand(CMD_CODE.DISK_OPTIONS[0]);
+                    Send_DiskCommand(CMD_CODE.DISK_OPTIONS[(int)Commands.DiskCommand.FORMAT_DISK]);
                 }
             }
             else

@@ -6,7 +6,7 @@ namespace Prototype.Fez.BootloaderUtil
         {
             if (Status_Connect)
             {
-                Send_DiskCommand(CMD_CODE.DISK_OPTIONS[13]);
+                Send_DiskCommand(CMD_CODE.DISK_OPTIONS[(int)Commands.DiskCommand.DIR_DISK_LOW_LEVEL]);
             }
             else
             {
@@ -143,16 +143,14 @@ namespace Prototype.Fez.BootloaderUtil
         /// </summary>
         private void Send_DiskCommand(string data)
         {
-            string temp = ("#W" + 21 + " " + data + ".*");
-            MySerialPort.Write(temp);
+            MySerialPort.Write("#W" + (int)Commands.TrackerCommand.DISK + " " + data + ".*");
         }
 
         private void btnRestart_Click(System.Object sender, System.EventArgs e)
         {
             if (Status_Connect)
             {
-                string softReg = CMD_CODE.QUICK_CMD[0];
-                MySerialPort.Write(softReg);
+                MySerialPort.Write(CMD_CODE.QUICK_CMD[(int)Commands.QuickCommand.RESTART]);
             }
             else
             {
@@ -176,8 +174,7 @@ namespace Prototype.Fez.BootloaderUtil
         {
             if (Status_Connect)
             {
-                string infoCmd = CMD_CODE.QUICK_CMD[12];
-                MySerialPort.Write(infoCmd);
+                MySerialPort.Write(CMD_CODE.QUICK_CMD[(int)Commands.QuickCommand.VIEW_PARA]);
             }
             else
             {
@@ -190,7 +187,6 @@ namespace Prototype.Fez.BootloaderUtil
         {
             if (Status_Connect)
             {
-                string CmdGPS = CMD_CODE.QUICK_CMD[10];
                 MySerialPort.Write("#R14 viewnmea -t.*");
             }
             else
@@ -773,16 +769,11 @@ namespace Prototype.Fez.BootloaderUtil
             createNode("Camera_From", cbFromH.Text + cbFromM.Text, XMLwriter);
             createNode("Camera_To", cbToH.Text + cbToM.Text, XMLwriter);
             createNode("Camera_Cycle", txtCAMCycle.Text, XMLwriter);
-            bool flagSOS = chkSOS.Checked;
-            bool flagStop = chkStop.Checked;
-            bool flagOpenDoor = chkOpenDoor.Checked;
-            bool flagCloseDoor = chkCloseDoor.Checked;
-            bool flagDistance = chkDistance.Checked;
-            createNode("SOS", flagSOS ? "1" : "0", XMLwriter);
-            createNode("Stop", flagStop ? "1" : "0", XMLwriter);
-            createNode("OpenDoor", flagOpenDoor ? "1" : "0", XMLwriter);
-            createNode("CloseDoor", flagCloseDoor ? "1" : "0", XMLwriter);
-            createNode("Distance", flagDistance ? "1" : "0", XMLwriter);
+            createNode("SOS", chkSOS.Checked ? "1" : "0", XMLwriter);
+            createNode("Stop", chkStop.Checked ? "1" : "0", XMLwriter);
+            createNode("OpenDoor", chkOpenDoor.Checked ? "1" : "0", XMLwriter);
+            createNode("CloseDoor", chkCloseDoor.Checked ? "1" : "0", XMLwriter);
+            createNode("Distance", chkDistance.Checked ? "1" : "0", XMLwriter);
             createNode("Camera_Distance", txtCAMDistance.Text, XMLwriter);
             createNode("Camera_Delay", txtCAMDelay.Text, XMLwriter);
             XMLwriter.WriteEndElement();

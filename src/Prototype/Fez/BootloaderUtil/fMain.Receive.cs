@@ -223,9 +223,6 @@ namespace Prototype.Fez.BootloaderUtil
                                 StartFrameDetectedFlag = true;
                                 if (i > 0)
                                 {
-                                    char[] Temp = new char[i + 1];
-                                    RecievedBuffer.CopyTo(0, Temp, 0, i + 1);
-                                    String str = new String(Temp);
                                     // Leading noise before the start marker is dropped, so the
                                     // frame always begins at index 0. This is why BeginIndex stays
                                     // 0.
@@ -297,9 +294,6 @@ namespace Prototype.Fez.BootloaderUtil
                                 StartFrameDetectedFlag = true;
                                 if (i > 0)
                                 {
-                                    char[] Temp = new char[i + 1];
-                                    RecievedBuffer.CopyTo(0, Temp, 0, i + 1);
-                                    String str = new String(Temp);
                                     RecievedBuffer.Remove(0, i);
                                 }
                                 BeginIndex = 0;
