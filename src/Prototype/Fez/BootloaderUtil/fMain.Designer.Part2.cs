@@ -15,7 +15,7 @@ namespace Prototype.Fez.BootloaderUtil
 		/// </summary>
 		private void InitializeComponentPart2()
 		{
-			System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(fMain));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(fMain));
 			DevComponents.DotNetBar.Rendering.SuperTabPanelColorTable superTabPanelColorTable5 = new DevComponents.DotNetBar.Rendering.SuperTabPanelColorTable();
 			DevComponents.DotNetBar.Rendering.SuperTabPanelItemColorTable superTabPanelItemColorTable8 = new DevComponents.DotNetBar.Rendering.SuperTabPanelItemColorTable();
 			DevComponents.DotNetBar.Rendering.SuperTabLinearGradientColorTable superTabLinearGradientColorTable11 = new DevComponents.DotNetBar.Rendering.SuperTabLinearGradientColorTable();
@@ -892,14 +892,14 @@ namespace Prototype.Fez.BootloaderUtil
 			this.pbPhoneNumber.Size = new System.Drawing.Size(16, 16);
 			this.pbPhoneNumber.TabIndex = 22;
 			this.pbPhoneNumber.TabStop = false;
-			this.pbRenterprise.Image = (System.Drawing.Image)componentResourceManager.GetObject("pbRenterprise.Image");
+			this.pbRenterprise.Image = (System.Drawing.Image)resources.GetObject("pbRenterprise.Image");
 			this.pbRenterprise.Location = new System.Drawing.Point(352, 17);
 			this.pbRenterprise.Name = "pbRenterprise";
 			this.pbRenterprise.Size = new System.Drawing.Size(16, 16);
 			this.pbRenterprise.TabIndex = 10;
 			this.pbRenterprise.TabStop = false;
 			this.pbRenterprise.Click += new System.EventHandler(this.pbRenterprise_Click);
-			this.pbWenterprise.Image = (System.Drawing.Image)componentResourceManager.GetObject("pbWenterprise.Image");
+			this.pbWenterprise.Image = (System.Drawing.Image)resources.GetObject("pbWenterprise.Image");
 			this.pbWenterprise.Location = new System.Drawing.Point(330, 17);
 			this.pbWenterprise.Name = "pbWenterprise";
 			this.pbWenterprise.Size = new System.Drawing.Size(16, 16);
@@ -978,7 +978,7 @@ namespace Prototype.Fez.BootloaderUtil
 			this.pbVehiclePlate.Size = new System.Drawing.Size(16, 16);
 			this.pbVehiclePlate.TabIndex = 10;
 			this.pbVehiclePlate.TabStop = false;
-			this.pbRVehicle.Image = (System.Drawing.Image)componentResourceManager.GetObject("pbRVehicle.Image");
+			this.pbRVehicle.Image = (System.Drawing.Image)resources.GetObject("pbRVehicle.Image");
 			this.pbRVehicle.Location = new System.Drawing.Point(315, 17);
 			this.pbRVehicle.Name = "pbRVehicle";
 			this.pbRVehicle.Size = new System.Drawing.Size(16, 16);

@@ -1688,7 +1688,7 @@ namespace Prototype.Fez.BootloaderUtil
             this.cbRS232_2.Name = "cbRS232_2";
             this.cbRS232_2.Size = new System.Drawing.Size(105, 25);
             this.cbRS232_2.TabIndex = 10;
-            this.cbRS232_2.SelectedIndexChanged += new System.EventHandler(this.cboFuel_SelectedIndexChanged);
+            this.cbRS232_2.SelectedIndexChanged += new System.EventHandler(this.cbRS232_2_SelectedIndexChanged);
             this.txtRS232_2.Font = new System.Drawing.Font("Segoe UI", 11F);
             this.txtRS232_2.ForeColor = System.Drawing.Color.Blue;
             this.txtRS232_2.Location = new System.Drawing.Point(177, 69);

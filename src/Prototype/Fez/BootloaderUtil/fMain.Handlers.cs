@@ -228,7 +228,7 @@ namespace Prototype.Fez.BootloaderUtil
         /// Index 0 disables the second RS232 baud rate field. Any other choice enables it and
         /// resets it to 115200, overwriting a value typed earlier.
         /// </summary>
-        private void cboFuel_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbRS232_2_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cbRS232_2.SelectedIndex == 0)
             {
