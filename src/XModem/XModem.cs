@@ -309,9 +309,7 @@ namespace XModem
 
         private void writeByte(byte b)
         {
-            byte[] array = new byte[1];
-            array[0] = b;
-            port.Write(array, 0, 1);
+            port.Write(new byte[] { b }, 0, 1);
         }
 
         private byte[] memset(byte[] xbuff, int index, byte c, int num)

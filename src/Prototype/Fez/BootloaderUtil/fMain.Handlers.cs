@@ -39,7 +39,7 @@ namespace Prototype.Fez.BootloaderUtil
                             // An element with child elements or no text gives an empty tag, which
                             // sets text boxes to empty and checkboxes to unchecked.
                             tag = reader.ReadString();
-                            switch (reader.Name.ToString())
+                            switch (reader.Name)
                             {
                                 //Tab1
                                 case "Seri_Number":
