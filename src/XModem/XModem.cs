@@ -49,11 +49,11 @@ namespace XModem
                     for (int i = 0; i < bufsz + (useCRC ? 1 : 0) + 3; ++i)
                         xbuff[i + 1] = (byte)port.ReadByte();
 
-                    // Accepts the block only if the number matches its ones' complement and the
-                    // expected sequence, and the check over the data passes; a good repeat of the
-                    // block before is ACKed, anything else NAKed for a resend.
-                    if ((xbuff[1] == (byte)~xbuff[2]) && (xbuff[1] == received)
-                            && check(useCRC, xbuff, 3, bufsz))
+                    // A block is whole if its number matches its ones' complement and the check
+                    // over the data passes. It is kept if it is the expected one; a whole repeat of
+                    // the block before is ACKed, anything else NAKed for a resend.
+                    bool whole = (xbuff[1] == (byte)~xbuff[2]) && check(useCRC, xbuff, 3, bufsz);
+                    if (whole && (xbuff[1] == received))
                     {
                         rxStream.Write(xbuff, 3, bufsz);
                         writeByte(ACK);
@@ -68,8 +68,7 @@ namespace XModem
                         if (received >= 256)
                             received = 0;
                     }
-                    else if ((xbuff[1] == (byte)~xbuff[2]) && (xbuff[1] == (byte)(received - 1))
-                            && check(useCRC, xbuff, 3, bufsz))
+                    else if (whole && (xbuff[1] == (byte)(received - 1)))
                     {
                         // The sender missed the ACK of the block already kept and sent it again:
                         // ACK it without keeping it twice.
